@@ -54,7 +54,6 @@ namespace Irth
         /// </summary>
         private void radioMale_CheckedChanged(object sender, EventArgs e)
         {
-            Program.isMale = radioMale.Checked;
             if (!radioMale.Checked)
                 combWives.Text = "0";
             else
@@ -151,6 +150,7 @@ namespace Irth
             }
             Program.amount = amt;
             Program.fullamount = amt;
+            Program.isMale = radioMale.Checked;
             // A son or grandson counts as two parts and a daughter or granddaughter as one.
             Program.SDParts = (Program.sonnum * 2) + Program.daughternum;
             Program.SGParts = (Program.sgrandsonnum * 2) + Program.sgranddaughternum;
