@@ -95,7 +95,7 @@ namespace Irth
             // 
             this.columnAmount.Text = "Amount";
             this.columnAmount.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.columnAmount.Width = 100;
+            this.columnAmount.Width = 110;
             // 
             // columnPercent
             // 
