@@ -102,7 +102,6 @@ namespace Irth
             if (combBrothers.Text != "0")
             {
                 Program.brother = true;
-                Program.brothernum = short.Parse(combBrothers.Text);
                 // Setting Text to "0" selects that list item, and if the selection changes,
                 // combPHB_SelectedIndexChanged runs and clears Program.phbrother and phbrothernum.
                 // That branch can re-enable the nephew and niece rows while combPHS is 0, so the
@@ -148,6 +147,7 @@ namespace Irth
                 combPBNi.Text = "0";
                 combPSNe.Text = "0";
                 combPSNi.Text = "0";
+                Program.brothernum = short.Parse(combBrothers.Text);
             }
             else
             {
@@ -198,7 +198,6 @@ namespace Irth
             if (combSisters.Text != "0")
             {
                 Program.sister = true;
-                Program.sisternum = short.Parse(combSisters.Text);
                 // Setting Text to "0" selects that list item, and if the selection changes,
                 // combPHB_SelectedIndexChanged runs and clears Program.phbrother and phbrothernum.
                 // That branch can re-enable the nephew and niece rows while combPHS is 0, so the
@@ -243,6 +242,7 @@ namespace Irth
                 combPBNi.Text = "0";
                 combPSNe.Text = "0";
                 combPSNi.Text = "0";
+                Program.sisternum = short.Parse(combSisters.Text);
             }
             else
             {
@@ -697,7 +697,6 @@ namespace Irth
             if (combPHB.Text != "0")
             {
                 Program.phbrother = true;
-                Program.phbrothernum = short.Parse(combPHB.Text);
 
                 labelBN.Enabled = false;
                 labelSN.Enabled = false;
@@ -731,6 +730,7 @@ namespace Irth
                 combPBNi.Text = "0";
                 combPSNe.Text = "0";
                 combPSNi.Text = "0";
+                Program.phbrothernum = short.Parse(combPHB.Text);
             }
 
             else
@@ -776,7 +776,6 @@ namespace Irth
             if (combPHS.Text != "0")
             {
                 Program.phsister = true;
-                Program.phsisternum = short.Parse(combPHS.Text);
 
                 labelBN.Enabled = false;
                 labelSN.Enabled = false;
@@ -810,6 +809,7 @@ namespace Irth
                 combPBNi.Text = "0";
                 combPSNe.Text = "0";
                 combPSNi.Text = "0";
+                Program.phsisternum = short.Parse(combPHS.Text);
             }
 
             else
@@ -856,7 +856,6 @@ namespace Irth
             if (combMHB.Text != "0")
             {
                 Program.mhbrother = true;
-                Program.mhbrothernum = short.Parse(combMHB.Text);
 
                 label4.Enabled = false;
                 labelMBN.Enabled = false;
@@ -876,6 +875,7 @@ namespace Irth
                 combMBNi.Text = "0";
                 combMSNe.Text = "0";
                 combMSNi.Text = "0";
+                Program.mhbrothernum = short.Parse(combMHB.Text);
 
             }
             else
@@ -913,7 +913,6 @@ namespace Irth
             if (combMHS.Text != "0")
             {
                 Program.mhsister = true;
-                Program.mhsisternum = short.Parse(combMHS.Text);
 
                 label4.Enabled = false;
                 labelMBN.Enabled = false;
@@ -933,6 +932,7 @@ namespace Irth
                 combMBNi.Text = "0";
                 combMSNe.Text = "0";
                 combMSNi.Text = "0";
+                Program.mhsisternum = short.Parse(combMHS.Text);
             }
             else
             {

@@ -5,11 +5,16 @@ namespace Irth.Tests
 {
     public class Form2Tests : Wizard
     {
-        [Fact]
-        public void SecondGroupIsCalculatedFromForm2ThroughForm3()
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void SecondGroupIsCalculatedFromForm2ThroughForm3(bool nephewFirst)
         {
             Program.amount = Program.fullamount = 120000;
             var form2 = Shown<Form2>();
+            // The brothers' reset of the nephew row must not clear the brothers' count.
+            if (nephewFirst)
+                Set(form2, "combBNe", "1");
             Check(form2, "checkMGM");
             Set(form2, "combBrothers", "2");
 
