@@ -45,9 +45,13 @@ namespace Irth
             this.labelGrandsons = new System.Windows.Forms.Label();
             this.labelGranddaughters = new System.Windows.Forms.Label();
             this.labelFromSon = new System.Windows.Forms.Label();
+            this.combFSon = new System.Windows.Forms.ComboBox();
+            this.labelSon = new System.Windows.Forms.Label();
             this.combSGS = new System.Windows.Forms.ComboBox();
             this.combSGD = new System.Windows.Forms.ComboBox();
             this.labelFromDaughter = new System.Windows.Forms.Label();
+            this.combFDaughter = new System.Windows.Forms.ComboBox();
+            this.labelDaughter = new System.Windows.Forms.Label();
             this.combDGS = new System.Windows.Forms.ComboBox();
             this.combDGD = new System.Windows.Forms.ComboBox();
             this.checkFather = new System.Windows.Forms.CheckBox();
@@ -244,9 +248,13 @@ namespace Irth
             this.panelGrandchildren.Controls.Add(this.labelGrandsons);
             this.panelGrandchildren.Controls.Add(this.labelGranddaughters);
             this.panelGrandchildren.Controls.Add(this.labelFromSon);
+            this.panelGrandchildren.Controls.Add(this.combFSon);
+            this.panelGrandchildren.Controls.Add(this.labelSon);
             this.panelGrandchildren.Controls.Add(this.combSGS);
             this.panelGrandchildren.Controls.Add(this.combSGD);
             this.panelGrandchildren.Controls.Add(this.labelFromDaughter);
+            this.panelGrandchildren.Controls.Add(this.combFDaughter);
+            this.panelGrandchildren.Controls.Add(this.labelDaughter);
             this.panelGrandchildren.Controls.Add(this.combDGS);
             this.panelGrandchildren.Controls.Add(this.combDGD);
             this.panelGrandchildren.Location = new System.Drawing.Point(12, 390);
@@ -279,7 +287,28 @@ namespace Irth
             this.labelFromSon.Location = new System.Drawing.Point(48, 73);
             this.labelFromSon.Name = "labelFromSon";
             this.labelFromSon.TabIndex = 2;
-            this.labelFromSon.Text = "From a Son";
+            this.labelFromSon.Text = "From";
+            // 
+            // combFSon
+            // 
+            this.combFSon.Font = new System.Drawing.Font("Times New Roman", 11.1F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.combFSon.FormattingEnabled = true;
+            this.combFSon.Location = new System.Drawing.Point(160, 70);
+            this.combFSon.Name = "combFSon";
+            this.combFSon.Size = new System.Drawing.Size(74, 50);
+            this.combFSon.TabIndex = 8;
+            this.combFSon.Visible = false;
+            this.combFSon.SelectedIndexChanged += new System.EventHandler(this.combFSon_SelectedIndexChanged);
+            this.combFSon.KeyDown += new System.Windows.Forms.KeyEventHandler(comb_KeyDown);
+            // 
+            // labelSon
+            // 
+            this.labelSon.AutoSize = true;
+            this.labelSon.Font = new System.Drawing.Font("Georgia", 11.1F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelSon.Location = new System.Drawing.Point(245, 73);
+            this.labelSon.Name = "labelSon";
+            this.labelSon.TabIndex = 10;
+            this.labelSon.Text = "Son";
             // 
             // combSGS
             // 
@@ -336,7 +365,28 @@ namespace Irth
             this.labelFromDaughter.Location = new System.Drawing.Point(48, 143);
             this.labelFromDaughter.Name = "labelFromDaughter";
             this.labelFromDaughter.TabIndex = 5;
-            this.labelFromDaughter.Text = "From a Daughter";
+            this.labelFromDaughter.Text = "From";
+            // 
+            // combFDaughter
+            // 
+            this.combFDaughter.Font = new System.Drawing.Font("Times New Roman", 11.1F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.combFDaughter.FormattingEnabled = true;
+            this.combFDaughter.Location = new System.Drawing.Point(160, 140);
+            this.combFDaughter.Name = "combFDaughter";
+            this.combFDaughter.Size = new System.Drawing.Size(74, 50);
+            this.combFDaughter.TabIndex = 9;
+            this.combFDaughter.Visible = false;
+            this.combFDaughter.SelectedIndexChanged += new System.EventHandler(this.combFDaughter_SelectedIndexChanged);
+            this.combFDaughter.KeyDown += new System.Windows.Forms.KeyEventHandler(comb_KeyDown);
+            // 
+            // labelDaughter
+            // 
+            this.labelDaughter.AutoSize = true;
+            this.labelDaughter.Font = new System.Drawing.Font("Georgia", 11.1F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelDaughter.Location = new System.Drawing.Point(245, 143);
+            this.labelDaughter.Name = "labelDaughter";
+            this.labelDaughter.TabIndex = 11;
+            this.labelDaughter.Text = "Daughter";
             // 
             // combDGS
             // 
@@ -485,9 +535,13 @@ namespace Irth
         private System.Windows.Forms.Label labelGrandsons;
         private System.Windows.Forms.Label labelGranddaughters;
         private System.Windows.Forms.Label labelFromSon;
+        private System.Windows.Forms.ComboBox combFSon;
+        private System.Windows.Forms.Label labelSon;
         private System.Windows.Forms.ComboBox combSGS;
         private System.Windows.Forms.ComboBox combSGD;
         private System.Windows.Forms.Label labelFromDaughter;
+        private System.Windows.Forms.ComboBox combFDaughter;
+        private System.Windows.Forms.Label labelDaughter;
         private System.Windows.Forms.ComboBox combDGS;
         private System.Windows.Forms.ComboBox combDGD;
         private System.Windows.Forms.CheckBox checkFather;

@@ -49,6 +49,22 @@ namespace Irth
         }
 
         /// <summary>
+        /// Fills a "From" box with 1 up to the number of children in its row, as Form2's nephew
+        /// handlers fill combFB, and shows it only for two or more children. Setting Text to "1"
+        /// selects that item and runs the box's handler, which stores the parent count; the count
+        /// is also returned, 1 with one child and 0 with none, for the row's handler to store.
+        /// </summary>
+        internal static short FillFrom(ComboBox from, int children)
+        {
+            from.Items.Clear();
+            for (int i = 1; i <= children; i++)
+                from.Items.Add(i.ToString());
+            from.Visible = children > 1;
+            from.Text = children == 0 ? "0" : "1";
+            return short.Parse(from.Text);
+        }
+
+        /// <summary>
         /// Only a man leaves wives and only a woman a husband, so the other box is cleared and
         /// disabled. Unchecking Male runs this handler too.
         /// </summary>
@@ -77,43 +93,64 @@ namespace Irth
         /// <summary>
         /// Grandchildren stand in for a dead son or daughter, so a son or a daughter resets their
         /// rows to 0 and disables them. The rows come back when sons and daughters are both 0.
+        /// The count is stored after the reset, whose handlers clear the "From" counts kept in
+        /// sonnum and daughternum.
         /// </summary>
         private void combSons_SelectedIndexChanged(object sender, EventArgs e)
         {
-            Program.sonnum = short.Parse(combSons.Text);
-            Program.son = Program.sonnum != 0;
+            Program.son = combSons.Text != "0";
             ShutOut(panelGrandchildren, Program.son || Program.daughter);
+            Program.sonnum = short.Parse(combSons.Text);
         }
 
         private void combDaughters_SelectedIndexChanged(object sender, EventArgs e)
         {
-            Program.daughternum = short.Parse(combDaughters.Text);
-            Program.daughter = Program.daughternum != 0;
+            Program.daughter = combDaughters.Text != "0";
             ShutOut(panelGrandchildren, Program.son || Program.daughter);
+            Program.daughternum = short.Parse(combDaughters.Text);
         }
 
+        /// <summary>
+        /// A son's children keep in sonnum how many sons they come from, and a daughter's children
+        /// keep it in daughternum, as Form2 keeps it in brothernum. The rows are only editable
+        /// while sons and daughters are 0, so no real count is stored there at the same time.
+        /// </summary>
         private void combSGS_SelectedIndexChanged(object sender, EventArgs e)
         {
             Program.sgrandsonnum = short.Parse(combSGS.Text);
             Program.sgrandson = Program.sgrandsonnum != 0;
+            Program.sonnum = FillFrom(combFSon, Program.sgrandsonnum + Program.sgranddaughternum);
         }
 
         private void combSGD_SelectedIndexChanged(object sender, EventArgs e)
         {
             Program.sgranddaughternum = short.Parse(combSGD.Text);
             Program.sgranddaughter = Program.sgranddaughternum != 0;
+            Program.sonnum = FillFrom(combFSon, Program.sgrandsonnum + Program.sgranddaughternum);
         }
 
         private void combDGS_SelectedIndexChanged(object sender, EventArgs e)
         {
             Program.dgrandsonnum = short.Parse(combDGS.Text);
             Program.dgrandson = Program.dgrandsonnum != 0;
+            Program.daughternum = FillFrom(combFDaughter, Program.dgrandsonnum + Program.dgranddaughternum);
         }
 
         private void combDGD_SelectedIndexChanged(object sender, EventArgs e)
         {
             Program.dgranddaughternum = short.Parse(combDGD.Text);
             Program.dgranddaughter = Program.dgranddaughternum != 0;
+            Program.daughternum = FillFrom(combFDaughter, Program.dgrandsonnum + Program.dgranddaughternum);
+        }
+
+        private void combFSon_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            Program.sonnum = short.Parse(combFSon.Text);
+        }
+
+        private void combFDaughter_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            Program.daughternum = short.Parse(combFDaughter.Text);
         }
 
         /// <summary>

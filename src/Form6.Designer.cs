@@ -56,15 +56,23 @@ namespace Irth
             this.labelCousinsMale = new System.Windows.Forms.Label();
             this.labelCousinsFemale = new System.Windows.Forms.Label();
             this.labelPU = new System.Windows.Forms.Label();
+            this.combFPU = new System.Windows.Forms.ComboBox();
+            this.labelPUParent = new System.Windows.Forms.Label();
             this.combPUMCousin = new System.Windows.Forms.ComboBox();
             this.combPUFCousin = new System.Windows.Forms.ComboBox();
             this.labelPA = new System.Windows.Forms.Label();
+            this.combFPA = new System.Windows.Forms.ComboBox();
+            this.labelPAParent = new System.Windows.Forms.Label();
             this.combPAMCousin = new System.Windows.Forms.ComboBox();
             this.combPAFCousin = new System.Windows.Forms.ComboBox();
             this.labelMU = new System.Windows.Forms.Label();
+            this.combFMU = new System.Windows.Forms.ComboBox();
+            this.labelMUParent = new System.Windows.Forms.Label();
             this.combMUMCousin = new System.Windows.Forms.ComboBox();
             this.combMUFCousin = new System.Windows.Forms.ComboBox();
             this.labelMA = new System.Windows.Forms.Label();
+            this.combFMA = new System.Windows.Forms.ComboBox();
+            this.labelMAParent = new System.Windows.Forms.Label();
             this.combMAMCousin = new System.Windows.Forms.ComboBox();
             this.combMAFCousin = new System.Windows.Forms.ComboBox();
             this.panelParents = new System.Windows.Forms.Panel();
@@ -505,15 +513,23 @@ namespace Irth
             this.panelCousins.Controls.Add(this.labelCousinsMale);
             this.panelCousins.Controls.Add(this.labelCousinsFemale);
             this.panelCousins.Controls.Add(this.labelPU);
+            this.panelCousins.Controls.Add(this.combFPU);
+            this.panelCousins.Controls.Add(this.labelPUParent);
             this.panelCousins.Controls.Add(this.combPUMCousin);
             this.panelCousins.Controls.Add(this.combPUFCousin);
             this.panelCousins.Controls.Add(this.labelPA);
+            this.panelCousins.Controls.Add(this.combFPA);
+            this.panelCousins.Controls.Add(this.labelPAParent);
             this.panelCousins.Controls.Add(this.combPAMCousin);
             this.panelCousins.Controls.Add(this.combPAFCousin);
             this.panelCousins.Controls.Add(this.labelMU);
+            this.panelCousins.Controls.Add(this.combFMU);
+            this.panelCousins.Controls.Add(this.labelMUParent);
             this.panelCousins.Controls.Add(this.combMUMCousin);
             this.panelCousins.Controls.Add(this.combMUFCousin);
             this.panelCousins.Controls.Add(this.labelMA);
+            this.panelCousins.Controls.Add(this.combFMA);
+            this.panelCousins.Controls.Add(this.labelMAParent);
             this.panelCousins.Controls.Add(this.combMAMCousin);
             this.panelCousins.Controls.Add(this.combMAFCousin);
             this.panelCousins.Location = new System.Drawing.Point(12, 416);
@@ -556,7 +572,28 @@ namespace Irth
             this.labelPU.Location = new System.Drawing.Point(48, 56);
             this.labelPU.Name = "labelPU";
             this.labelPU.TabIndex = 3;
-            this.labelPU.Text = "From a Paternal Uncle";
+            this.labelPU.Text = "From";
+            // 
+            // combFPU
+            // 
+            this.combFPU.Font = new System.Drawing.Font("Times New Roman", 11.1F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.combFPU.FormattingEnabled = true;
+            this.combFPU.Location = new System.Drawing.Point(160, 53);
+            this.combFPU.Name = "combFPU";
+            this.combFPU.Size = new System.Drawing.Size(74, 50);
+            this.combFPU.TabIndex = 15;
+            this.combFPU.Visible = false;
+            this.combFPU.SelectedIndexChanged += new System.EventHandler(this.combFPU_SelectedIndexChanged);
+            this.combFPU.KeyDown += new System.Windows.Forms.KeyEventHandler(Form1.comb_KeyDown);
+            // 
+            // labelPUParent
+            // 
+            this.labelPUParent.AutoSize = true;
+            this.labelPUParent.Font = new System.Drawing.Font("Georgia", 11.1F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelPUParent.Location = new System.Drawing.Point(245, 56);
+            this.labelPUParent.Name = "labelPUParent";
+            this.labelPUParent.TabIndex = 19;
+            this.labelPUParent.Text = "Paternal Uncle";
             // 
             // combPUMCousin
             // 
@@ -613,7 +650,28 @@ namespace Irth
             this.labelPA.Location = new System.Drawing.Point(48, 109);
             this.labelPA.Name = "labelPA";
             this.labelPA.TabIndex = 6;
-            this.labelPA.Text = "From a Paternal Aunt";
+            this.labelPA.Text = "From";
+            // 
+            // combFPA
+            // 
+            this.combFPA.Font = new System.Drawing.Font("Times New Roman", 11.1F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.combFPA.FormattingEnabled = true;
+            this.combFPA.Location = new System.Drawing.Point(160, 106);
+            this.combFPA.Name = "combFPA";
+            this.combFPA.Size = new System.Drawing.Size(74, 50);
+            this.combFPA.TabIndex = 16;
+            this.combFPA.Visible = false;
+            this.combFPA.SelectedIndexChanged += new System.EventHandler(this.combFPA_SelectedIndexChanged);
+            this.combFPA.KeyDown += new System.Windows.Forms.KeyEventHandler(Form1.comb_KeyDown);
+            // 
+            // labelPAParent
+            // 
+            this.labelPAParent.AutoSize = true;
+            this.labelPAParent.Font = new System.Drawing.Font("Georgia", 11.1F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelPAParent.Location = new System.Drawing.Point(245, 109);
+            this.labelPAParent.Name = "labelPAParent";
+            this.labelPAParent.TabIndex = 20;
+            this.labelPAParent.Text = "Paternal Aunt";
             // 
             // combPAMCousin
             // 
@@ -670,7 +728,28 @@ namespace Irth
             this.labelMU.Location = new System.Drawing.Point(48, 162);
             this.labelMU.Name = "labelMU";
             this.labelMU.TabIndex = 9;
-            this.labelMU.Text = "From a Maternal Uncle";
+            this.labelMU.Text = "From";
+            // 
+            // combFMU
+            // 
+            this.combFMU.Font = new System.Drawing.Font("Times New Roman", 11.1F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.combFMU.FormattingEnabled = true;
+            this.combFMU.Location = new System.Drawing.Point(160, 159);
+            this.combFMU.Name = "combFMU";
+            this.combFMU.Size = new System.Drawing.Size(74, 50);
+            this.combFMU.TabIndex = 17;
+            this.combFMU.Visible = false;
+            this.combFMU.SelectedIndexChanged += new System.EventHandler(this.combFMU_SelectedIndexChanged);
+            this.combFMU.KeyDown += new System.Windows.Forms.KeyEventHandler(Form1.comb_KeyDown);
+            // 
+            // labelMUParent
+            // 
+            this.labelMUParent.AutoSize = true;
+            this.labelMUParent.Font = new System.Drawing.Font("Georgia", 11.1F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelMUParent.Location = new System.Drawing.Point(245, 162);
+            this.labelMUParent.Name = "labelMUParent";
+            this.labelMUParent.TabIndex = 21;
+            this.labelMUParent.Text = "Maternal Uncle";
             // 
             // combMUMCousin
             // 
@@ -727,7 +806,28 @@ namespace Irth
             this.labelMA.Location = new System.Drawing.Point(48, 215);
             this.labelMA.Name = "labelMA";
             this.labelMA.TabIndex = 12;
-            this.labelMA.Text = "From a Maternal Aunt";
+            this.labelMA.Text = "From";
+            // 
+            // combFMA
+            // 
+            this.combFMA.Font = new System.Drawing.Font("Times New Roman", 11.1F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.combFMA.FormattingEnabled = true;
+            this.combFMA.Location = new System.Drawing.Point(160, 212);
+            this.combFMA.Name = "combFMA";
+            this.combFMA.Size = new System.Drawing.Size(74, 50);
+            this.combFMA.TabIndex = 18;
+            this.combFMA.Visible = false;
+            this.combFMA.SelectedIndexChanged += new System.EventHandler(this.combFMA_SelectedIndexChanged);
+            this.combFMA.KeyDown += new System.Windows.Forms.KeyEventHandler(Form1.comb_KeyDown);
+            // 
+            // labelMAParent
+            // 
+            this.labelMAParent.AutoSize = true;
+            this.labelMAParent.Font = new System.Drawing.Font("Georgia", 11.1F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelMAParent.Location = new System.Drawing.Point(245, 215);
+            this.labelMAParent.Name = "labelMAParent";
+            this.labelMAParent.TabIndex = 22;
+            this.labelMAParent.Text = "Maternal Aunt";
             // 
             // combMAMCousin
             // 
@@ -1073,15 +1173,23 @@ namespace Irth
         private System.Windows.Forms.Label labelCousinsMale;
         private System.Windows.Forms.Label labelCousinsFemale;
         private System.Windows.Forms.Label labelPU;
+        private System.Windows.Forms.ComboBox combFPU;
+        private System.Windows.Forms.Label labelPUParent;
         private System.Windows.Forms.ComboBox combPUMCousin;
         private System.Windows.Forms.ComboBox combPUFCousin;
         private System.Windows.Forms.Label labelPA;
+        private System.Windows.Forms.ComboBox combFPA;
+        private System.Windows.Forms.Label labelPAParent;
         private System.Windows.Forms.ComboBox combPAMCousin;
         private System.Windows.Forms.ComboBox combPAFCousin;
         private System.Windows.Forms.Label labelMU;
+        private System.Windows.Forms.ComboBox combFMU;
+        private System.Windows.Forms.Label labelMUParent;
         private System.Windows.Forms.ComboBox combMUMCousin;
         private System.Windows.Forms.ComboBox combMUFCousin;
         private System.Windows.Forms.Label labelMA;
+        private System.Windows.Forms.ComboBox combFMA;
+        private System.Windows.Forms.Label labelMAParent;
         private System.Windows.Forms.ComboBox combMAMCousin;
         private System.Windows.Forms.ComboBox combMAFCousin;
         private System.Windows.Forms.Panel panelParents;

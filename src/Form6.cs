@@ -40,30 +40,30 @@ namespace Irth
 
         private void combPUncle_SelectedIndexChanged(object sender, EventArgs e)
         {
-            Program.punclenum = short.Parse(combPUncle.Text);
-            Program.puncle = Program.punclenum != 0;
+            Program.puncle = combPUncle.Text != "0";
             ShutOut();
+            Program.punclenum = short.Parse(combPUncle.Text);
         }
 
         private void combPAunt_SelectedIndexChanged(object sender, EventArgs e)
         {
-            Program.pauntnum = short.Parse(combPAunt.Text);
-            Program.paunt = Program.pauntnum != 0;
+            Program.paunt = combPAunt.Text != "0";
             ShutOut();
+            Program.pauntnum = short.Parse(combPAunt.Text);
         }
 
         private void combMUncle_SelectedIndexChanged(object sender, EventArgs e)
         {
-            Program.munclenum = short.Parse(combMUncle.Text);
-            Program.muncle = Program.munclenum != 0;
+            Program.muncle = combMUncle.Text != "0";
             ShutOut();
+            Program.munclenum = short.Parse(combMUncle.Text);
         }
 
         private void combMAunt_SelectedIndexChanged(object sender, EventArgs e)
         {
-            Program.mauntnum = short.Parse(combMAunt.Text);
-            Program.maunt = Program.mauntnum != 0;
+            Program.maunt = combMAunt.Text != "0";
             ShutOut();
+            Program.mauntnum = short.Parse(combMAunt.Text);
         }
 
         private void combPHFUncle_SelectedIndexChanged(object sender, EventArgs e)
@@ -126,6 +126,7 @@ namespace Irth
         {
             Program.pumcousinnum = short.Parse(combPUMCousin.Text);
             Program.pumcousin = Program.pumcousinnum != 0;
+            Program.punclenum = Form1.FillFrom(combFPU, Program.pumcousinnum + Program.pufcousinnum);
             ShutOut();
         }
 
@@ -133,6 +134,7 @@ namespace Irth
         {
             Program.pufcousinnum = short.Parse(combPUFCousin.Text);
             Program.pufcousin = Program.pufcousinnum != 0;
+            Program.punclenum = Form1.FillFrom(combFPU, Program.pumcousinnum + Program.pufcousinnum);
             ShutOut();
         }
 
@@ -140,6 +142,7 @@ namespace Irth
         {
             Program.pamcousinnum = short.Parse(combPAMCousin.Text);
             Program.pamcousin = Program.pamcousinnum != 0;
+            Program.pauntnum = Form1.FillFrom(combFPA, Program.pamcousinnum + Program.pafcousinnum);
             ShutOut();
         }
 
@@ -147,6 +150,7 @@ namespace Irth
         {
             Program.pafcousinnum = short.Parse(combPAFCousin.Text);
             Program.pafcousin = Program.pafcousinnum != 0;
+            Program.pauntnum = Form1.FillFrom(combFPA, Program.pamcousinnum + Program.pafcousinnum);
             ShutOut();
         }
 
@@ -154,6 +158,7 @@ namespace Irth
         {
             Program.mumcousinnum = short.Parse(combMUMCousin.Text);
             Program.mumcousin = Program.mumcousinnum != 0;
+            Program.munclenum = Form1.FillFrom(combFMU, Program.mumcousinnum + Program.mufcousinnum);
             ShutOut();
         }
 
@@ -161,6 +166,7 @@ namespace Irth
         {
             Program.mufcousinnum = short.Parse(combMUFCousin.Text);
             Program.mufcousin = Program.mufcousinnum != 0;
+            Program.munclenum = Form1.FillFrom(combFMU, Program.mumcousinnum + Program.mufcousinnum);
             ShutOut();
         }
 
@@ -168,6 +174,7 @@ namespace Irth
         {
             Program.mamcousinnum = short.Parse(combMAMCousin.Text);
             Program.mamcousin = Program.mamcousinnum != 0;
+            Program.mauntnum = Form1.FillFrom(combFMA, Program.mamcousinnum + Program.mafcousinnum);
             ShutOut();
         }
 
@@ -175,7 +182,34 @@ namespace Irth
         {
             Program.mafcousinnum = short.Parse(combMAFCousin.Text);
             Program.mafcousin = Program.mafcousinnum != 0;
+            Program.mauntnum = Form1.FillFrom(combFMA, Program.mamcousinnum + Program.mafcousinnum);
             ShutOut();
+        }
+
+        /// <summary>
+        /// Cousins keep in punclenum, pauntnum, munclenum or mauntnum how many uncles or aunts they
+        /// come from, as Form2 keeps it in brothernum. The cousin rows are only editable while
+        /// every uncle and aunt is 0, so the uncle and aunt handlers store their own count after
+        /// ShutOut has reset the cousins.
+        /// </summary>
+        private void combFPU_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            Program.punclenum = short.Parse(combFPU.Text);
+        }
+
+        private void combFPA_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            Program.pauntnum = short.Parse(combFPA.Text);
+        }
+
+        private void combFMU_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            Program.munclenum = short.Parse(combFMU.Text);
+        }
+
+        private void combFMA_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            Program.mauntnum = short.Parse(combFMA.Text);
         }
 
         private void combFPUncles_SelectedIndexChanged(object sender, EventArgs e)

@@ -12,10 +12,15 @@ namespace Irth.Tests
             return form1;
         }
 
-        [Fact]
-        public void FirstGroupIsCalculatedFromForm1ThroughForm3()
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void FirstGroupIsCalculatedFromForm1ThroughForm3(bool grandsonFirst)
         {
             var form1 = Entered();
+            // The sons' reset of the grandson row must not clear the sons' count.
+            if (grandsonFirst)
+                Set(form1, "combSGS", "1");
             Set(form1, "combWives", "1");
             Set(form1, "combSons", "1");
             Set(form1, "combDaughters", "1");
@@ -48,6 +53,25 @@ namespace Irth.Tests
             Assert.Equal(4, Program.SGParts);
             Assert.Equal(("Grandson from Son", 60000m), (Program.heir4, Program.h4amt));
             Assert.Equal(("Each Granddaughter from Son", 30000m), (Program.heir5, Program.h5amt));
+        }
+
+        [Fact]
+        public void GrandchildrenFromSeveralParentsTakeThoseParentsParts()
+        {
+            var form1 = Entered("60000");
+            Set(form1, "combSGS", "2");
+            Set(form1, "combFSon", "2");
+            Set(form1, "combDGD", "1");
+
+            Assert.True(Get<ComboBox>(form1, "combFSon").Visible);
+            Assert.False(Get<ComboBox>(form1, "combFDaughter").Visible);
+            Calculate(form1);
+
+            // SDParts = 2 * 2 + 1: the grandsons take their two fathers' parts, the granddaughter
+            // her mother's one.
+            Assert.Equal(5, Program.SDParts);
+            Assert.Equal(("Each Grandson from Son", 24000m), (Program.heir4, Program.h4amt));
+            Assert.Equal(("Granddaughter from Daughter", 12000m), (Program.heir7, Program.h7amt));
         }
 
         [Fact]

@@ -5,12 +5,17 @@ namespace Irth.Tests
 {
     public class Form6Tests : Wizard
     {
-        [Fact]
-        public void ThirdGroupIsCalculatedFromForm2ThroughForm6AndForm3()
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void ThirdGroupIsCalculatedFromForm2ThroughForm6AndForm3(bool cousinFirst)
         {
             Program.amount = Program.fullamount = 120000;
             Form form6 = Click(Shown<Form2>());
             Assert.IsType<Form6>(form6);
+            // The uncle's reset of the cousin row must not clear the uncle's count.
+            if (cousinFirst)
+                Set(form6, "combPUMCousin", "1");
             Set(form6, "combPUncle", "1");
             Set(form6, "combMUncle", "1");
 
@@ -32,6 +37,23 @@ namespace Irth.Tests
 
             Assert.Equal(("Male Cousin (Paternal Uncle)", 80000m), (Program.heir2, Program.h2amt));
             Assert.Equal(("Male Cousin (Maternal Uncle)", 40000m), (Program.heir6, Program.h6amt));
+        }
+
+        [Fact]
+        public void CousinsFromSeveralParentsTakeThoseParentsParts()
+        {
+            Program.amount = Program.fullamount = 1000;
+            var form6 = Shown<Form6>();
+            Set(form6, "combPUMCousin", "3");
+            Set(form6, "combFPU", "2");
+            Set(form6, "combPAFCousin", "1");
+
+            Calculate(form6);
+
+            // PUAParts = 2 * 2 + 1: the male cousins share their two fathers' four parts.
+            Assert.Equal(5, Program.PUAParts);
+            Assert.Equal(("Each Male Cousin (Paternal Uncle)", 266.67m), (Program.heir2, decimal.Round(Program.h2amt, 2)));
+            Assert.Equal(("Female Cousin (Paternal Aunt)", 200m), (Program.heir5, Program.h5amt));
         }
 
         [Fact]
