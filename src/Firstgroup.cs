@@ -73,7 +73,7 @@ namespace Irth
                 return Program.fullamount / 6;
             else if (Program.father && !Program.son && (Program.daughter || Program.dgrandson || Program.dgranddaughter) && (!Program.sgrandson && !Program.sgranddaughter && Program.daughternum == 1) && Program.hajib)
                 return amt / 6;
-            else if (Program.father && !Program.son && !Program.daughter && !Program.sgrandson && !Program.sgranddaughter && !Program.dgrandson && !Program.dgranddaughter)
+            else if ((Program.husband || Program.wife) && Program.father && !Program.son && !Program.daughter && !Program.sgrandson && !Program.sgranddaughter && !Program.dgrandson && !Program.dgranddaughter)
                 return Program.fullamount / 3;
             else if (Program.father && !Program.son && !Program.daughter && !Program.sgrandson && !Program.sgranddaughter && !Program.dgrandson && !Program.dgranddaughter)
                 return amt / 3;

@@ -112,6 +112,18 @@ namespace Irth
                 combPHS.Text = "0";
                 combPHS.Enabled = false;
                 labelPHS.Enabled = false;
+                // Each reset that changes a selection runs that box's own handler, which clears
+                // its Program flag and count. A value chosen before the brothers were entered is
+                // therefore dropped from Program, not just from the screen. The resets come before
+                // the disabling below, since a nephew or niece handler can re-enable those rows.
+                combBNe.Text = "0";
+                combBNi.Text = "0";
+                combSNe.Text = "0";
+                combSNi.Text = "0";
+                combPBNe.Text = "0";
+                combPBNi.Text = "0";
+                combPSNe.Text = "0";
+                combPSNi.Text = "0";
                 labelBN.Enabled = false;
                 labelSN.Enabled = false;
                 labelBNe.Enabled = false;
@@ -136,17 +148,6 @@ namespace Irth
                 combPBNi.Enabled = false;
                 combPSNe.Enabled = false;
                 combPSNi.Enabled = false;
-                // Each reset that changes a selection runs that box's own handler, which clears
-                // its Program flag and count. A value chosen before the brothers were entered is
-                // therefore dropped from Program, not just from the screen.
-                combBNe.Text = "0";
-                combBNi.Text = "0";
-                combSNe.Text = "0";
-                combSNi.Text = "0";
-                combPBNe.Text = "0";
-                combPBNi.Text = "0";
-                combPSNe.Text = "0";
-                combPSNi.Text = "0";
                 Program.brothernum = short.Parse(combBrothers.Text);
             }
             else
@@ -208,6 +209,16 @@ namespace Irth
                 combPHS.Text = "0";
                 combPHS.Enabled = false;
                 labelPHS.Enabled = false;
+                // Each reset that changes a selection runs that box's own handler, which clears
+                // its Program flag and count.
+                combBNe.Text = "0";
+                combBNi.Text = "0";
+                combSNe.Text = "0";
+                combSNi.Text = "0";
+                combPBNe.Text = "0";
+                combPBNi.Text = "0";
+                combPSNe.Text = "0";
+                combPSNi.Text = "0";
                 labelBN.Enabled = false;
                 labelSN.Enabled = false;
                 labelBNe.Enabled = false;
@@ -232,16 +243,6 @@ namespace Irth
                 combPBNi.Enabled = false;
                 combPSNe.Enabled = false;
                 combPSNi.Enabled = false;
-                // Each reset that changes a selection runs that box's own handler, which clears
-                // its Program flag and count.
-                combBNe.Text = "0";
-                combBNi.Text = "0";
-                combSNe.Text = "0";
-                combSNi.Text = "0";
-                combPBNe.Text = "0";
-                combPBNi.Text = "0";
-                combPSNe.Text = "0";
-                combPSNi.Text = "0";
                 Program.sisternum = short.Parse(combSisters.Text);
             }
             else
@@ -698,6 +699,14 @@ namespace Irth
             {
                 Program.phbrother = true;
 
+                combBNe.Text = "0";
+                combBNi.Text = "0";
+                combSNe.Text = "0";
+                combSNi.Text = "0";
+                combPBNe.Text = "0";
+                combPBNi.Text = "0";
+                combPSNe.Text = "0";
+                combPSNi.Text = "0";
                 labelBN.Enabled = false;
                 labelSN.Enabled = false;
                 labelBNe.Enabled = false;
@@ -722,14 +731,6 @@ namespace Irth
                 combPBNi.Enabled = false;
                 combPSNe.Enabled = false;
                 combPSNi.Enabled = false;
-                combBNe.Text = "0";
-                combBNi.Text = "0";
-                combSNe.Text = "0";
-                combSNi.Text = "0";
-                combPBNe.Text = "0";
-                combPBNi.Text = "0";
-                combPSNe.Text = "0";
-                combPSNi.Text = "0";
                 Program.phbrothernum = short.Parse(combPHB.Text);
             }
 
@@ -777,6 +778,14 @@ namespace Irth
             {
                 Program.phsister = true;
 
+                combBNe.Text = "0";
+                combBNi.Text = "0";
+                combSNe.Text = "0";
+                combSNi.Text = "0";
+                combPBNe.Text = "0";
+                combPBNi.Text = "0";
+                combPSNe.Text = "0";
+                combPSNi.Text = "0";
                 labelBN.Enabled = false;
                 labelSN.Enabled = false;
                 labelBNe.Enabled = false;
@@ -801,14 +810,6 @@ namespace Irth
                 combPBNi.Enabled = false;
                 combPSNe.Enabled = false;
                 combPSNi.Enabled = false;
-                combBNe.Text = "0";
-                combBNi.Text = "0";
-                combSNe.Text = "0";
-                combSNi.Text = "0";
-                combPBNe.Text = "0";
-                combPBNi.Text = "0";
-                combPSNe.Text = "0";
-                combPSNi.Text = "0";
                 Program.phsisternum = short.Parse(combPHS.Text);
             }
 
@@ -1003,7 +1004,8 @@ namespace Irth
             {
                 Program.bnephew = false;
                 Program.bnephewnum = 0;
-                Program.brothernum = 0;
+                if (combBNi.Text == "0")
+                    Program.brothernum = 0;
 
                 // The paternal-half nephew rows come back only when all four full-sibling child
                 // boxes are 0, because any one of them shuts those rows out.
@@ -1082,7 +1084,8 @@ namespace Irth
             {
                 Program.bniece = false;
                 Program.bniecenum = 0;
-                Program.brothernum = 0;
+                if (combBNe.Text == "0")
+                    Program.brothernum = 0;
 
                 // The paternal-half nephew rows come back only when all four full-sibling child
                 // boxes are 0, because any one of them shuts those rows out.
@@ -1154,7 +1157,8 @@ namespace Irth
             {
                 Program.snephew = false;
                 Program.snephewnum = 0;
-                Program.sisternum = 0;
+                if (combSNi.Text == "0")
+                    Program.sisternum = 0;
 
                 if (combSNi.Text == "0" && combBNe.Text == "0" && combBNi.Text == "0")
                 {
@@ -1223,7 +1227,8 @@ namespace Irth
             {
                 Program.sniece = false;
                 Program.sniecenum = 0;
-                Program.sisternum = 0;
+                if (combSNe.Text == "0")
+                    Program.sisternum = 0;
 
                 if (combSNe.Text == "0" && combBNe.Text == "0" && combBNi.Text == "0")
                 {
@@ -1275,7 +1280,8 @@ namespace Irth
             {
                 Program.pbnephewnum = 0;
                 Program.pbnephew = false;
-                Program.phbrothernum = 0;
+                if (combPBNi.Text == "0")
+                    Program.phbrothernum = 0;
             }
 
             if ((combPBNe.Text != "0" && combPBNe.Text != "1") || (combPBNe.Text != "0" && combPBNi.Text != "0"))
@@ -1310,7 +1316,8 @@ namespace Irth
             {
                 Program.pbniecenum = 0;
                 Program.pbniece = false;
-                Program.phbrothernum = 0;
+                if (combPBNe.Text == "0")
+                    Program.phbrothernum = 0;
             }
 
             if ((combPBNi.Text != "0" && combPBNi.Text != "1") || (combPBNe.Text != "0" && combPBNi.Text != "0"))
@@ -1345,7 +1352,8 @@ namespace Irth
             {
                 Program.psnephew = false;
                 Program.psnephewnum = 0;
-                Program.phsisternum = 0;
+                if (combPSNi.Text == "0")
+                    Program.phsisternum = 0;
             }
 
             if ((combPSNe.Text != "0" && combPSNe.Text != "1") || (combPSNe.Text != "0" && combPSNi.Text != "0"))
@@ -1380,7 +1388,8 @@ namespace Irth
             {
                 Program.psniece = false;
                 Program.psniecenum = 0;
-                Program.phsisternum = 0;
+                if (combPSNe.Text == "0")
+                    Program.phsisternum = 0;
             }
 
             if ((combPSNi.Text != "0" && combPSNi.Text != "1") || combPSNe.Text != "0" && combPSNi.Text != "0")
@@ -1417,7 +1426,8 @@ namespace Irth
             {
                 Program.mbnephew = false;
                 Program.mbnephewnum = 0;
-                Program.mhbrothernum = 0;
+                if (combMBNi.Text == "0")
+                    Program.mhbrothernum = 0;
             }
 
             if ((combMBNe.Text != "0" && combMBNe.Text != "1") || (combMBNe.Text != "0" && combMBNi.Text != "0"))
@@ -1452,7 +1462,8 @@ namespace Irth
             {
                 Program.mbniece = false;
                 Program.mbniecenum = 0;
-                Program.mhbrothernum = 0;
+                if (combMBNe.Text == "0")
+                    Program.mhbrothernum = 0;
             }
 
             if ((combMBNi.Text != "0" && combMBNi.Text != "1") || (combMBNe.Text != "0" && combMBNi.Text != "0"))
@@ -1487,7 +1498,8 @@ namespace Irth
             {
                 Program.msnephew = false;
                 Program.msnephewnum = 0;
-                Program.mhsisternum = 0;
+                if (combMSNi.Text == "0")
+                    Program.mhsisternum = 0;
             }
 
             if ((combMSNe.Text != "0" && combMSNe.Text != "1") || combMSNe.Text != "0" && combMSNi.Text != "0")
@@ -1522,7 +1534,8 @@ namespace Irth
             {
                 Program.msniece = false;
                 Program.msniecenum = 0;
-                Program.mhsisternum = 0;
+                if (combMSNe.Text == "0")
+                    Program.mhsisternum = 0;
             }
 
             if ((combMSNi.Text != "0" && combMSNi.Text != "1") || (combMSNe.Text != "0" && combMSNi.Text != "0"))

@@ -48,6 +48,7 @@ namespace Irth
             var firstgroup = new Firstgroup();
             var secondgroup = new Secondgroup();
             var thirdgroup = new Thirdgroup();   
+            button1.Enabled = false;
             
             if (Program.husband) {
                 Program.husbandamt = spouses.Husbandgets(Program.amount);
@@ -61,8 +62,8 @@ namespace Irth
                 // from Fathergets on, gets the estate left after the spouse's share. None of their
                 // results is subtracted, so all later heirs are sized against that same remainder,
                 // not against each other's leftovers. The reduction is made in place on the shared
-                // field, so this handler expects one run per entered estate; a second run deducts
-                // the spouse share again.
+                // field, so the button is disabled above and the handler runs once per entered
+                // estate.
                 Program.amount -= Program.husbandamt;
             }
             

@@ -2137,8 +2137,8 @@ namespace Irth
                 if (Program.pufcousin)
                 {
                     // Each pumcousin counts two parts and each pufcousin one. Example: amt 300,
-                    // pumcousinnum 1, pufcousinnum 1 gives 300 / 3 * 1 = 200.
-                    return amt / (Program.pufcousinnum + Program.pumcousinnum * 2) * Program.pumcousinnum;
+                    // pumcousinnum 1, pufcousinnum 1 gives 300 / 3 * 1 * 2 = 200.
+                    return amt / (Program.pufcousinnum + Program.pumcousinnum * 2) * Program.pumcousinnum * 2;
                 }
                 else
                 {
@@ -2226,7 +2226,7 @@ namespace Irth
                 {
                     // Each pamcousin counts two parts. Example: amt 300, pamcousinnum 1,
                     // pafcousinnum 1 gives 200.
-                    return amt / (Program.pafcousinnum + Program.pamcousinnum * 2) * Program.pamcousinnum;
+                    return amt / (Program.pafcousinnum + Program.pamcousinnum * 2) * Program.pamcousinnum * 2;
                 }
                 else
                 {

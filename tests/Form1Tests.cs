@@ -27,7 +27,8 @@ namespace Irth.Tests
             Check(form1, "checkFather");
             Check(form1, "checkMother");
 
-            Calculate(form1);
+            // A second click on CALCULATE must not deduct the wife's share again.
+            Click(Calculate(form1));
 
             Assert.True(Program.isMale);
             Assert.Equal(120000m, Program.fullamount);

@@ -57,6 +57,25 @@ namespace Irth.Tests
         }
 
         [Fact]
+        public void MaleCousinsTakeTwoPartsToTheFemaleCousinsOne()
+        {
+            Program.amount = Program.fullamount = 900;
+            var form6 = Shown<Form6>();
+            Set(form6, "combPUMCousin", "1");
+            Set(form6, "combPUFCousin", "1");
+            Set(form6, "combPAMCousin", "1");
+            Set(form6, "combPAFCousin", "1");
+
+            Calculate(form6);
+
+            // 600 for the paternal uncle's side and 300 for the paternal aunt's, each split 2:1.
+            Assert.Equal(("Each Cousin from Paternal Uncle", 300m), (Program.heir2, Program.h2amt));
+            Assert.Equal(400m, Program.h3amt);
+            Assert.Equal(("Each Cousin from Paternal Aunt", 150m), (Program.heir4, Program.h4amt));
+            Assert.Equal(200m, Program.h5amt);
+        }
+
+        [Fact]
         public void NextFoldsTheCountsIntoParts()
         {
             var form6 = Shown<Form6>();

@@ -51,12 +51,13 @@ namespace Irth.Tests
             return Application.OpenForms.Cast<Form>().Except(before).SingleOrDefault();
         }
 
-        /// <summary>Clicks NEXT, checks that Form3 opened, and runs its CALCULATE.</summary>
-        protected static void Calculate(Form form)
+        /// <summary>Clicks NEXT, checks that Form3 opened, runs its CALCULATE and returns it.</summary>
+        protected static Form Calculate(Form form)
         {
             Form form3 = Click(form);
             Assert.IsType<Form3>(form3);
             Click(form3);
+            return form3;
         }
     }
 }
