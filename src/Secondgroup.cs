@@ -470,11 +470,11 @@ namespace Irth
                 // her 400.
                 if (Program.mgrandfather == false && Program.mgrandmother == false && Program.pgrandfather == false && Program.pgrandmother == true && Program.sister == false && Program.phbrother == false && Program.phsister == false && Program.mhbrother == false && Program.mhsister == false && Program.pbnephew == false && Program.pbniece == false && Program.psnephew == false && Program.psniece == false && Program.mbnephew == false && Program.mbniece == false && Program.msnephew == false && Program.msniece == false)
                 {
-                    return amt / (decimal)(1 + Program.BSParts) * (decimal)Program.brothernum * 2;
+                    return amt / (1 + Program.BSParts) * Program.brothernum * 2;
                 }
                 else if (Program.mgrandfather == false && Program.mgrandmother == false && Program.pgrandfather == false && Program.pgrandmother == false && Program.sister == true && Program.phbrother == false && Program.phsister == false && Program.mhbrother == false && Program.mhsister == false && Program.pbnephew == false && Program.pbniece == false && Program.psnephew == false && Program.psniece == false && Program.mbnephew == false && Program.mbniece == false && Program.msnephew == false && Program.msniece == false)
                 {
-                    return amt / (decimal)Program.BSParts * (decimal)Program.brothernum * 2;
+                    return amt / Program.BSParts * Program.brothernum * 2;
                 }
                 else if (Program.mgrandfather == false && Program.mgrandmother == false && Program.pgrandfather == false && Program.pgrandmother == false && Program.sister == false && Program.phbrother == false && Program.phsister == false && (Program.mhbrother == true || Program.mhsister == true || Program.mbnephew == true || Program.mbniece == true || Program.msnephew == true || Program.msniece == true) && (Program.pbnephew == false && Program.pbniece == false && Program.psnephew == false && Program.psniece == false) && ((Program.mhbrothernum == 1 && Program.mhsisternum == 0) || (Program.mhsisternum == 1 && Program.mhbrothernum == 0)))
                 {
@@ -494,79 +494,79 @@ namespace Irth
                 }
                 else if (Program.mgrandfather == false && Program.mgrandmother == false && Program.pgrandfather == true && Program.pgrandmother == false && Program.sister == false && Program.phsister == false && Program.mhbrother == false && Program.mhsister == false && Program.psnephew == false && Program.psniece == false && Program.mbnephew == false && Program.mbniece == false && Program.msnephew == false && Program.msniece == false)
                 {
-                    return amt / (decimal)(1 + Program.phbrothernum + Program.brothernum) * (decimal)Program.brothernum;
+                    return amt / (1 + Program.phbrothernum + Program.brothernum) * Program.brothernum;
                 }
                 else if (Program.mgrandfather == false && Program.mgrandmother == false && Program.pgrandfather == true && Program.pgrandmother == true && (Program.sister == true || Program.phsister == true) && Program.mhbrother == false && Program.mhsister == false && Program.mbnephew == false && Program.mbniece == false && Program.msnephew == false && Program.msniece == false)
                 {
-                    return amt / (decimal)(3 + Program.PHParts + Program.BSParts) * (decimal)Program.brothernum * 2;
+                    return amt / (3 + Program.PHParts + Program.BSParts) * Program.brothernum * 2;
                 }
                 else if (Program.mgrandfather == false && Program.mgrandmother == false && Program.pgrandfather == true && Program.pgrandmother == false && (Program.sister == true || Program.phsister == true) && Program.mhbrother == false && Program.mhsister == false && Program.mbnephew == false && Program.mbniece == false && Program.msnephew == false && Program.msniece == false)
                 {
-                    return amt / (decimal)(2 + Program.PHParts + Program.BSParts) * (decimal)Program.brothernum * 2;
+                    return amt / (2 + Program.PHParts + Program.BSParts) * Program.brothernum * 2;
                 }
                 else if (Program.mgrandfather == false && Program.mgrandmother == false && Program.pgrandfather == false && Program.pgrandmother == true && (Program.sister == true || Program.phsister == true) && Program.mhbrother == false && Program.mhsister == false && Program.mbnephew == false && Program.mbniece == false && Program.msnephew == false && Program.msniece == false)
                 {
-                    return amt / (decimal)(1 + Program.PHParts + Program.BSParts) * (decimal)Program.brothernum * 2;
+                    return amt / (1 + Program.PHParts + Program.BSParts) * Program.brothernum * 2;
                 }
                 else if (Program.mgrandfather == false && Program.mgrandmother == false && Program.pgrandfather == true && Program.pgrandmother == true && Program.sister == false && Program.snephew == false && Program.sniece == false && Program.phsister == false && Program.psnephew == false && Program.psniece == false && Program.mhbrother == false && Program.mhsister == false && Program.mbnephew == false && Program.mbniece == false && Program.msnephew == false && Program.msniece == false)
                 {
-                    return amt / (decimal)(3 + Program.PHParts + Program.BSParts) * (decimal)Program.brothernum * 2;
+                    return amt / (3 + Program.PHParts + Program.BSParts) * Program.brothernum * 2;
                 }
                 else if ((Program.husband || Program.wife) == false && (Program.mhbrother || Program.mhsister || Program.mbnephew || Program.mbniece || Program.msnephew || Program.msniece) == true && (Program.pgrandfather || Program.pgrandmother) == true && (Program.mgrandfather || Program.mgrandmother) == true)
                 {
-                    return amt * 2 / 3 / (Program.pgrandfathernum * 2 + Program.pgrandmothernum + Program.PHParts + Program.BSParts) * (decimal)Program.brothernum * 2;
+                    return amt * 2 / 3 / (Program.pgrandfathernum * 2 + Program.pgrandmothernum + Program.PHParts + Program.BSParts) * Program.brothernum * 2;
                 }
                 else if ((Program.husband || Program.wife) == false && (Program.pgrandfather || Program.pgrandmother) == false && (Program.sister || Program.phbrother || Program.snephew || Program.sniece) == false && (Program.mgrandfather || Program.mgrandmother) == true && (Program.phsister || Program.mhbrother || Program.mhsister || Program.mbnephew || Program.mbniece || Program.msnephew || Program.msniece) == false)
                 {
-                    return amt * 2 / 3 / (decimal)Program.brothernum * (decimal)Program.brothernum;
+                    return amt * 2 / 3 / Program.brothernum * Program.brothernum;
                 }
                 else if ((Program.husband || Program.wife) == false && (Program.pgrandfather || Program.pgrandmother) == false && (Program.sister == true) && (Program.phbrother == false) && (Program.mgrandfather || Program.mgrandmother) == true && (Program.phsister == false && Program.mhbrother == false && Program.mhsister == false && Program.mbnephew == false && Program.mbniece == false && Program.msnephew == false) && Program.msniece == false)
                 {
-                    return amt * 2 / 3 / (decimal)Program.BSParts * 2 * (decimal)Program.brothernum;
+                    return amt * 2 / 3 / Program.BSParts * 2 * Program.brothernum;
                 }
                 else if ((Program.husband || Program.wife) == false && (Program.mgrandfather && Program.pgrandfather || Program.mgrandmother && Program.pgrandmother) == true && (Program.phbrother || Program.phsister || Program.mhbrother || Program.mhsister || Program.mbnephew || Program.mbniece || Program.msnephew) == false && Program.msniece == false)
                 {
-                    return amt * 2 / 3 / (Program.pgrandfathernum * 2 + Program.pgrandmothernum + Program.BSParts) * 2 * (decimal)Program.brothernum;
+                    return amt * 2 / 3 / (Program.pgrandfathernum * 2 + Program.pgrandmothernum + Program.BSParts) * 2 * Program.brothernum;
                 }
                 else if ((Program.husband || Program.wife) == false && (Program.mgrandfather || Program.mgrandmother) == false && (Program.pgrandfather || Program.pgrandmother) == true && (Program.phbrother || Program.phsister) == false && (Program.mhbrother || Program.mhsister || Program.mbnephew || Program.mbniece || Program.msnephew || Program.msniece) == true && Program.MHParts == 1)
                 {
-                    return amt * 5 / 6 / (Program.pgrandfathernum * 2 + Program.pgrandmothernum + Program.BSParts) * 2 * (decimal)Program.brothernum;
+                    return amt * 5 / 6 / (Program.pgrandfathernum * 2 + Program.pgrandmothernum + Program.BSParts) * 2 * Program.brothernum;
                 }
                 else if ((Program.husband || Program.wife) == false && (Program.mgrandfather || Program.mgrandmother) == false && (Program.pgrandfather || Program.pgrandmother) == true && (Program.phbrother || Program.phsister) == false && (Program.mhbrother || Program.mhsister || Program.mbnephew || Program.mbniece || Program.msnephew || Program.msniece) == true)
                 {
-                    return amt * 2 / 3 / (Program.pgrandfathernum * 2 + Program.pgrandmothernum + Program.BSParts) * 2 * (decimal)Program.brothernum;
+                    return amt * 2 / 3 / (Program.pgrandfathernum * 2 + Program.pgrandmothernum + Program.BSParts) * 2 * Program.brothernum;
                 }
                 else if ((Program.husband || Program.wife) == true && (Program.mgrandfather || Program.mgrandmother) == false && (Program.pgrandfather || Program.pgrandmother) == true && (Program.phbrother || Program.phsister) == false && (Program.mhbrother || Program.mhsister || Program.mbnephew || Program.mbniece || Program.msnephew || Program.msniece) == true && Program.MHParts == 1)
                 {
-                    return (amt - Program.fullamount / 6) / (Program.pgrandfathernum * 2 + Program.pgrandmothernum + Program.BSParts) * 2 * (decimal)Program.brothernum;
+                    return (amt - Program.fullamount / 6) / (Program.pgrandfathernum * 2 + Program.pgrandmothernum + Program.BSParts) * 2 * Program.brothernum;
                 }
                 else if ((Program.husband || Program.wife) == true && (Program.mgrandfather || Program.mgrandmother) == false && (Program.pgrandfather || Program.pgrandmother) == true && (Program.phbrother || Program.phsister) == false && (Program.mhbrother || Program.mhsister || Program.mbnephew || Program.mbniece || Program.msnephew || Program.msniece) == true)
                 {
-                    return (amt - Program.fullamount / 3) / (Program.pgrandfathernum * 2 + Program.pgrandmothernum + Program.BSParts) * 2 * (decimal)Program.brothernum;
+                    return (amt - Program.fullamount / 3) / (Program.pgrandfathernum * 2 + Program.pgrandmothernum + Program.BSParts) * 2 * Program.brothernum;
                 }
                 else if ((Program.husband || Program.wife) == false && (Program.mgrandfather || Program.mgrandmother) == true && (Program.pgrandfather || Program.pgrandmother) == false && (Program.phbrother || Program.phsister) == false && (Program.mhbrother || Program.mhsister || Program.mbnephew || Program.mbniece || Program.msnephew || Program.msniece) == true)
                 {
-                    return amt * 2 / 3 / (decimal)Program.BSParts * 2 * (decimal)Program.brothernum;
+                    return amt * 2 / 3 / Program.BSParts * 2 * Program.brothernum;
                 }
                 else if ((Program.husband || Program.wife) == true && (Program.mgrandfather || Program.mgrandmother) == true && (Program.pgrandfather || Program.pgrandmother) == false && (Program.phbrother || Program.phsister) == false && (Program.mhbrother || Program.mhsister || Program.mbnephew || Program.mbniece || Program.msnephew || Program.msniece) == true)
                 {
-                    return (amt - Program.fullamount / 3) / (decimal)Program.BSParts * 2 * (decimal)Program.brothernum;
+                    return (amt - Program.fullamount / 3) / Program.BSParts * 2 * Program.brothernum;
                 }
                 else if ((Program.husband || Program.wife) == true && (Program.pgrandfather || Program.pgrandmother) == false && (Program.sister || Program.phbrother || Program.snephew || Program.sniece) == false && (Program.mgrandfather || Program.mgrandmother) == true && (Program.phsister || Program.mhbrother || Program.mhsister || Program.mbnephew || Program.mbniece || Program.msnephew || Program.msniece) == false)
                 {
-                    return (amt - Program.fullamount / 3) / (decimal)Program.brothernum * (decimal)Program.brothernum;
+                    return (amt - Program.fullamount / 3) / Program.brothernum * Program.brothernum;
                 }
                 else if ((Program.husband || Program.wife) == true && (Program.pgrandfather || Program.pgrandmother) == false && Program.sister == true && Program.phbrother == false && (Program.mgrandfather || Program.mgrandmother) == true && (Program.phsister || Program.mhbrother || Program.mhsister || Program.mbnephew || Program.mbniece || Program.msnephew || Program.msniece) == false)
                 {
-                    return (amt - Program.fullamount / 3) / (decimal)Program.BSParts * 2 * (decimal)Program.brothernum;
+                    return (amt - Program.fullamount / 3) / Program.BSParts * 2 * Program.brothernum;
                 }
                 else if ((Program.husband || Program.wife) == true && (Program.mgrandfather || Program.mgrandmother) == true && (Program.pgrandfather || Program.pgrandmother) == true)
                 {
-                    return (amt - Program.fullamount / 3) / (Program.pgrandfathernum * 2 + Program.pgrandmothernum + Program.BSParts) * 2 * (decimal)Program.brothernum;
+                    return (amt - Program.fullamount / 3) / (Program.pgrandfathernum * 2 + Program.pgrandmothernum + Program.BSParts) * 2 * Program.brothernum;
                 }
                 else if ((Program.mgrandfather && Program.pgrandmother || Program.mgrandmother && Program.pgrandfather) == true && Program.phbrother == false && Program.phsister == false)
                 {
-                    return amt * 2 / 3 / (Program.pgrandfathernum * 2 + Program.pgrandmothernum + Program.BSParts) * 2 * (decimal)Program.brothernum;
+                    return amt * 2 / 3 / (Program.pgrandfathernum * 2 + Program.pgrandmothernum + Program.BSParts) * 2 * Program.brothernum;
                 }
                 else
                 {
@@ -593,11 +593,11 @@ namespace Irth
                 // PGFathergets.
                 if (Program.mgrandfather == false && Program.mgrandmother == false && Program.pgrandfather == true && Program.pgrandmother == false && Program.brother == false && Program.phbrother == false && Program.phsister == false && Program.mhbrother == false && Program.mhsister == false && Program.pbnephew == false && Program.pbniece == false && Program.psnephew == false && Program.psniece == false && Program.mbnephew == false && Program.mbniece == false && Program.msnephew == false && Program.msniece == false)
                 {
-                    return amt / (decimal)(2 + Program.BSParts) * (decimal)Program.sisternum;
+                    return amt / (2 + Program.BSParts) * Program.sisternum;
                 }
                 else if (Program.mgrandfather == false && Program.mgrandmother == false && Program.pgrandfather == false && Program.pgrandmother == false && Program.brother == true && Program.phbrother == false && Program.phsister == false && Program.mhbrother == false && Program.mhsister == false && Program.pbnephew == false && Program.pbniece == false && Program.psnephew == false && Program.psniece == false && Program.mbnephew == false && Program.mbniece == false && Program.msnephew == false && Program.msniece == false)
                 {
-                    return amt / (decimal)Program.BSParts * (decimal)Program.sisternum;
+                    return amt / Program.BSParts * Program.sisternum;
                 }
                 else if (Program.mgrandfather == false && Program.mgrandmother == false && Program.pgrandfather == false && Program.pgrandmother == false && Program.brother == false && Program.phbrother == false && Program.phsister == false && (Program.mhbrother == true || Program.mhsister == true || Program.mbnephew == true || Program.mbniece == true || Program.msnephew == true || Program.msniece == true) && ((Program.pbnephew == false && Program.pbniece == false && Program.psnephew == false && Program.psniece == false) == true && ((Program.mhbrothernum == 1 && Program.mhsisternum == 0) || (Program.mhsisternum == 1 && Program.mhbrothernum == 0))))
                 {
@@ -605,39 +605,39 @@ namespace Irth
                 }
                 else if (Program.mgrandfather == false && Program.mgrandmother == false && Program.pgrandfather == false && Program.pgrandmother == false && Program.brother == true && Program.phbrother == false && Program.phsister == false && (Program.mhbrother == true || Program.mhsister == true || Program.mbnephew == true || Program.mbniece == true || Program.msnephew == true || Program.msniece == true) && ((Program.pbnephew == false && Program.pbniece == false && Program.psnephew == false && Program.psniece == false) && ((Program.mhbrothernum == 1 && Program.mhsisternum == 0) || (Program.mhsisternum == 1 && Program.mhbrothernum == 0))))
                 {
-                    return (amt - Program.fullamount / 6) / (decimal)Program.BSParts * (decimal)Program.sisternum;
+                    return (amt - Program.fullamount / 6) / Program.BSParts * Program.sisternum;
                 }
                 else if (Program.mgrandfather == false && Program.mgrandmother == false && Program.pgrandfather == false && Program.pgrandmother == false && Program.brother == false && Program.phbrother == false && Program.phsister == false && (Program.mhbrother == true || Program.mhsister == true || Program.mbnephew == true || Program.mbniece == true || Program.msnephew == true || Program.msniece == true) && (Program.pbnephew == false && Program.pbniece == false && Program.psnephew == false && Program.psniece == false == true))
                 {
-                    return (amt - Program.fullamount / 3) / (decimal)Program.sisternum * (decimal)Program.sisternum;
+                    return (amt - Program.fullamount / 3) / Program.sisternum * Program.sisternum;
                 }
                 else if (Program.mgrandfather == false && Program.mgrandmother == false && Program.pgrandfather == false && Program.pgrandmother == false && Program.brother == true && Program.phbrother == false && Program.phsister == false && (Program.mhbrother == true || Program.mhsister == true || Program.mbnephew == true || Program.mbniece == true || Program.msnephew == true || Program.msniece == true) && ((Program.pbnephew == false && Program.pbniece == false && Program.psnephew == false && Program.psniece == false) == true))
                 {
-                    return (amt - Program.fullamount / 3) / (decimal)Program.BSParts * (decimal)Program.sisternum;
+                    return (amt - Program.fullamount / 3) / Program.BSParts * Program.sisternum;
                 }
                 else if (Program.mgrandfather == false && Program.mgrandmother == false && Program.pgrandfather == false && Program.pgrandmother == true && Program.brother == false && Program.phbrother == false && Program.mhbrother == false && Program.mhsister == false && Program.pbnephew == false && Program.pbniece == false && Program.mbnephew == false && Program.mbniece == false && Program.msnephew == false && Program.msniece == false)
                 {
-                    return amt / (decimal)(1 + Program.phsisternum + Program.sisternum) * (decimal)Program.sisternum;
+                    return amt / (1 + Program.phsisternum + Program.sisternum) * Program.sisternum;
                 }
                 else if (Program.mgrandfather == false && Program.mgrandmother == false && Program.pgrandfather == true && Program.pgrandmother == true && (Program.brother == true || Program.phbrother == true) && Program.mhbrother == false && Program.mhsister == false && Program.mbnephew == false && Program.mbniece == false && Program.msnephew == false && Program.msniece == false)
                 {
-                    return amt / (decimal)(3 + Program.PHParts + Program.BSParts) * (decimal)Program.sisternum;
+                    return amt / (3 + Program.PHParts + Program.BSParts) * Program.sisternum;
                 }
                 else if (Program.mgrandfather == false && Program.mgrandmother == false && Program.pgrandfather == true && Program.pgrandmother == false && (Program.brother == true || Program.phbrother == true) && Program.mhbrother == false && Program.mhsister == false && Program.mbnephew == false && Program.mbniece == false && Program.msnephew == false && Program.msniece == false)
                 {
-                    return amt / (decimal)(2 + Program.PHParts + Program.BSParts) * (decimal)Program.sisternum;
+                    return amt / (2 + Program.PHParts + Program.BSParts) * Program.sisternum;
                 }
                 else if (Program.mgrandfather == false && Program.mgrandmother == false && Program.pgrandfather == false && Program.pgrandmother == true && (Program.brother == true || Program.phbrother == true) && Program.mhbrother == false && Program.mhsister == false && Program.mbnephew == false && Program.mbniece == false && Program.msnephew == false && Program.msniece == false)
                 {
-                    return amt / (decimal)(1 + Program.PHParts + Program.BSParts) * (decimal)Program.sisternum;
+                    return amt / (1 + Program.PHParts + Program.BSParts) * Program.sisternum;
                 }
                 else if (Program.mgrandfather == false && Program.mgrandmother == false && Program.pgrandfather == true && Program.pgrandmother == true && Program.brother == false && Program.phbrother == false && Program.bnephew == false && Program.bniece == false && Program.pbnephew == false && Program.pbniece == false && Program.mhbrother == false && Program.mhsister == false && Program.mbnephew == false && Program.mbniece == false && Program.msnephew == false && Program.msniece == false)
                 {
-                    return amt / (decimal)(3 + Program.PHParts + Program.BSParts) * (decimal)Program.sisternum;
+                    return amt / (3 + Program.PHParts + Program.BSParts) * Program.sisternum;
                 }
                 else if ((Program.husband || Program.wife) == false && (Program.mhbrother || Program.mhsister || Program.mbnephew || Program.mbniece || Program.msnephew || Program.msniece) == true && (Program.pgrandfather || Program.pgrandmother) == true && (Program.mgrandfather || Program.mgrandmother) == true)
                 {
-                    return amt * 2 / 3 / (Program.pgrandfathernum * 2 + Program.pgrandmothernum + Program.PHParts + Program.BSParts) * (decimal)Program.sisternum;
+                    return amt * 2 / 3 / (Program.pgrandfathernum * 2 + Program.pgrandmothernum + Program.PHParts + Program.BSParts) * Program.sisternum;
                 }
                 else if ((Program.husband || Program.wife) == false && (Program.pgrandfather || Program.pgrandmother) == false && Program.brother == false && Program.phsister == false && Program.bnephew == false && Program.bniece == false && (Program.mgrandfather || Program.mgrandmother) == true && ((Program.phbrother || Program.mhbrother || Program.mhsister || Program.mbnephew || Program.mbniece || Program.msnephew || Program.msniece) == false && Program.sisternum == 1))
                 {
@@ -645,55 +645,55 @@ namespace Irth
                 }
                 else if ((Program.husband || Program.wife) == false && (Program.pgrandfather || Program.pgrandmother) == false && Program.brother == false && Program.phsister == false && Program.bnephew == false && Program.bniece == false && (Program.mgrandfather || Program.mgrandmother) == true && (Program.phbrother || Program.mhbrother || Program.mhsister || Program.mbnephew || Program.mbniece || Program.msnephew || Program.msniece) == false)
                 {
-                    return amt * 2 / 3 / (decimal)Program.sisternum * (decimal)Program.sisternum;
+                    return amt * 2 / 3 / Program.sisternum * Program.sisternum;
                 }
                 else if ((Program.husband || Program.wife) == false && (Program.pgrandfather || Program.pgrandmother) == false && (Program.brother == true) && (Program.phsister == false) && (Program.mgrandfather || Program.mgrandmother) == true && (Program.phbrother == false && Program.mhbrother == false && Program.mhsister == false && Program.mbnephew == false && Program.mbniece == false && Program.msnephew == false) && Program.msniece == false)
                 {
-                    return amt * 2 / 3 / (decimal)Program.BSParts * (decimal)Program.sisternum;
+                    return amt * 2 / 3 / Program.BSParts * Program.sisternum;
                 }
                 else if ((Program.husband || Program.wife) == false && (Program.mgrandmother && Program.pgrandmother || Program.mgrandfather && Program.pgrandfather) == true && (Program.phbrother || Program.phsister || Program.mhbrother || Program.mhsister || Program.mbnephew || Program.mbniece || Program.msnephew) == false && Program.msniece == false)
                 {
-                    return amt * 2 / 3 / (Program.pgrandfathernum * 2 + Program.pgrandmothernum + Program.BSParts) * (decimal)Program.sisternum;
+                    return amt * 2 / 3 / (Program.pgrandfathernum * 2 + Program.pgrandmothernum + Program.BSParts) * Program.sisternum;
                 }
                 else if ((Program.husband || Program.wife) == false && (Program.mgrandfather || Program.mgrandmother) == false && (Program.pgrandfather || Program.pgrandmother) == true && (Program.phbrother || Program.phsister) == false && (Program.mhbrother || Program.mhsister || Program.mbnephew || Program.mbniece || Program.msnephew || Program.msniece) == true && Program.MHParts == 1)
                 {
-                    return amt * 5 / 6 / (Program.pgrandfathernum * 2 + Program.pgrandmothernum + Program.BSParts) * (decimal)Program.sisternum;
+                    return amt * 5 / 6 / (Program.pgrandfathernum * 2 + Program.pgrandmothernum + Program.BSParts) * Program.sisternum;
                 }
                 else if ((Program.husband || Program.wife) == false && (Program.mgrandfather || Program.mgrandmother) == false && (Program.pgrandfather || Program.pgrandmother) == true && (Program.phbrother || Program.phsister) == false && (Program.mhbrother || Program.mhsister || Program.mbnephew || Program.mbniece || Program.msnephew || Program.msniece) == true)
                 {
-                    return amt * 2 / 3 / (Program.pgrandfathernum * 2 + Program.pgrandmothernum + Program.BSParts) * (decimal)Program.sisternum;
+                    return amt * 2 / 3 / (Program.pgrandfathernum * 2 + Program.pgrandmothernum + Program.BSParts) * Program.sisternum;
                 }
                 else if ((Program.husband || Program.wife) == true && (Program.mgrandfather || Program.mgrandmother) == false && (Program.pgrandfather || Program.pgrandmother) == true && (Program.phbrother || Program.phsister) == false && (Program.mhbrother || Program.mhsister || Program.mbnephew || Program.mbniece || Program.msnephew || Program.msniece) == true && Program.MHParts == 1)
                 {
-                    return (amt - Program.fullamount / 6) / (Program.pgrandfathernum * 2 + Program.pgrandmothernum + Program.BSParts) * (decimal)Program.sisternum;
+                    return (amt - Program.fullamount / 6) / (Program.pgrandfathernum * 2 + Program.pgrandmothernum + Program.BSParts) * Program.sisternum;
                 }
                 else if ((Program.husband || Program.wife) == true && (Program.mgrandfather || Program.mgrandmother) == false && (Program.pgrandfather || Program.pgrandmother) == true && (Program.phbrother || Program.phsister) == false && (Program.mhbrother || Program.mhsister || Program.mbnephew || Program.mbniece || Program.msnephew || Program.msniece) == true)
                 {
-                    return (amt - Program.fullamount / 3) / (Program.pgrandfathernum * 2 + Program.pgrandmothernum + Program.BSParts) * (decimal)Program.sisternum;
+                    return (amt - Program.fullamount / 3) / (Program.pgrandfathernum * 2 + Program.pgrandmothernum + Program.BSParts) * Program.sisternum;
                 }
                 else if ((Program.husband || Program.wife) == false && (Program.mgrandfather || Program.mgrandmother) == true && (Program.pgrandfather || Program.pgrandmother) == false && (Program.phbrother || Program.phsister) == false && (Program.mhbrother || Program.mhsister || Program.mbnephew || Program.mbniece || Program.msnephew || Program.msniece) == true)
                 {
-                    return amt * 2 / 3 / (decimal)Program.BSParts * (decimal)Program.sisternum;
+                    return amt * 2 / 3 / Program.BSParts * Program.sisternum;
                 }
                 else if ((Program.husband || Program.wife) == true && (Program.mgrandfather || Program.mgrandmother) == true && (Program.pgrandfather || Program.pgrandmother) == false && (Program.phbrother || Program.phsister) == false && (Program.mhbrother || Program.mhsister || Program.mbnephew || Program.mbniece || Program.msnephew || Program.msniece) == true)
                 {
-                    return (amt - Program.fullamount / 3) / (decimal)Program.BSParts * (decimal)Program.sisternum;
+                    return (amt - Program.fullamount / 3) / Program.BSParts * Program.sisternum;
                 }
                 else if ((Program.husband || Program.wife) == true && (Program.pgrandfather || Program.pgrandmother) == false && (Program.brother || Program.phsister || Program.bnephew || Program.bniece) == false && (Program.mgrandfather || Program.mgrandmother) == true && (Program.phbrother || Program.mhbrother || Program.mhsister || Program.mbnephew || Program.mbniece || Program.msnephew || Program.msniece) == false)
                 {
-                    return (amt - Program.fullamount / 3) / (decimal)Program.sisternum * (decimal)Program.sisternum;
+                    return (amt - Program.fullamount / 3) / Program.sisternum * Program.sisternum;
                 }
                 else if ((Program.husband || Program.wife) == true && (Program.pgrandfather || Program.pgrandmother) == false && Program.brother == true && Program.phsister == false && (Program.mgrandfather || Program.mgrandmother) == true && (Program.phbrother || Program.mhbrother || Program.mhsister || Program.mbnephew || Program.mbniece || Program.msnephew || Program.msniece) == false)
                 {
-                    return (amt - Program.fullamount / 3) / (decimal)Program.BSParts * (decimal)Program.sisternum;
+                    return (amt - Program.fullamount / 3) / Program.BSParts * Program.sisternum;
                 }
                 else if ((Program.husband || Program.wife) == true && (Program.mgrandfather || Program.mgrandmother) == true && (Program.pgrandfather || Program.pgrandmother) == true)
                 {
-                    return (amt - Program.fullamount / 3) / (Program.pgrandfathernum * 2 + Program.pgrandmothernum + Program.BSParts) * (decimal)Program.sisternum;
+                    return (amt - Program.fullamount / 3) / (Program.pgrandfathernum * 2 + Program.pgrandmothernum + Program.BSParts) * Program.sisternum;
                 }
                 else if ((Program.mgrandfather && Program.pgrandmother || Program.mgrandmother && Program.pgrandfather) == true && Program.phbrother == false && Program.phsister == false)
                 {
-                    return amt * 2 / 3 / (Program.pgrandfathernum * 2 + Program.pgrandmothernum + Program.BSParts) * (decimal)Program.sisternum;
+                    return amt * 2 / 3 / (Program.pgrandfathernum * 2 + Program.pgrandmothernum + Program.BSParts) * Program.sisternum;
                 }
                 else
                 {
@@ -718,11 +718,11 @@ namespace Irth
                 // The paternal grandmother is the only other heir: her 1 part joins PHParts.
                 if (Program.mgrandfather == false && Program.mgrandmother == false && Program.pgrandfather == false && Program.pgrandmother == true && Program.sister == false && Program.brother == false && Program.phsister == false && Program.mhbrother == false && Program.mhsister == false && Program.psnephew == false && Program.psniece == false && Program.mbnephew == false && Program.mbniece == false && Program.msnephew == false && Program.msniece == false)
                 {
-                    return amt / (decimal)(1 + Program.PHParts) * (decimal)Program.phbrothernum * 2;
+                    return amt / (1 + Program.PHParts) * Program.phbrothernum * 2;
                 }
                 else if (Program.mgrandfather == false && Program.mgrandmother == false && Program.pgrandfather == false && Program.pgrandmother == false && Program.brother == false && Program.bnephew == false && Program.bniece == false && Program.snephew == false && Program.sniece == false && Program.sister == false && Program.phsister == true && Program.mhbrother == false && Program.mhsister == false && Program.mbnephew == false && Program.mbniece == false && Program.msnephew == false && Program.msniece == false)
                 {
-                    return amt / (decimal)Program.PHParts * (decimal)Program.phbrothernum * 2;
+                    return amt / Program.PHParts * Program.phbrothernum * 2;
                 }
                 else if (Program.mgrandfather == false && Program.mgrandmother == false && Program.pgrandfather == false && Program.pgrandmother == false && Program.brother == false && Program.bnephew == false && Program.bniece == false && Program.snephew == false && Program.sniece == false && Program.sister == false && Program.phsister == false && (Program.mhbrother == true || Program.mhsister == true || Program.mbnephew == true || Program.mbniece == true || Program.msnephew == true || Program.msniece == true) == true && ((Program.mhbrothernum == 1 && Program.mhsisternum == 0) || (Program.mhsisternum == 1 && Program.mhbrothernum == 0)))
                 {
@@ -730,7 +730,7 @@ namespace Irth
                 }
                 else if (Program.mgrandfather == false && Program.mgrandmother == false && Program.pgrandfather == false && Program.pgrandmother == false && Program.brother == false && Program.bnephew == false && Program.bniece == false && Program.snephew == false && Program.sniece == false && Program.sister == false && Program.phsister == true && (Program.mhbrother == true || Program.mhsister == true || Program.mbnephew == true || Program.mbniece == true || Program.msnephew == true || Program.msniece == true) == true && ((Program.mhbrothernum == 1 && Program.mhsisternum == 0) || (Program.mhsisternum == 1 && Program.mhbrothernum == 0)))
                 {
-                    return (amt - Program.fullamount / 6) / (decimal)Program.PHParts * (decimal)Program.phbrothernum * 2;
+                    return (amt - Program.fullamount / 6) / Program.PHParts * Program.phbrothernum * 2;
                 }
                 else if (Program.mgrandfather == false && Program.mgrandmother == false && Program.pgrandfather == false && Program.pgrandmother == false && Program.brother == false && Program.bnephew == false && Program.bniece == false && Program.snephew == false && Program.sniece == false && Program.sister == false && Program.phsister == false && (Program.mhbrother == true || Program.mhsister == true || Program.mbnephew == true || Program.mbniece == true || Program.msnephew == true || Program.msniece == true) == true)
                 {
@@ -738,83 +738,83 @@ namespace Irth
                 }
                 else if (Program.mgrandfather == false && Program.mgrandmother == false && Program.pgrandfather == false && Program.pgrandmother == false && Program.brother == false && Program.bnephew == false && Program.bniece == false && Program.snephew == false && Program.sniece == false && Program.sister == false && Program.phsister == true && (Program.mhbrother == true || Program.mhsister == true || Program.mbnephew == true || Program.mbniece == true || Program.msnephew == true || Program.msniece == true) == true)
                 {
-                    return (amt - Program.fullamount / 3) / (decimal)Program.PHParts * (decimal)Program.phbrothernum * 2;
+                    return (amt - Program.fullamount / 3) / Program.PHParts * Program.phbrothernum * 2;
                 }
                 else if (Program.mgrandfather == false && Program.mgrandmother == false && Program.pgrandfather == true && Program.pgrandmother == false && Program.snephew == false && Program.sniece == false && Program.sister == false && Program.phsister == false && Program.mhbrother == false && Program.mhsister == false && Program.mbnephew == false && Program.mbniece == false && Program.msnephew == false && Program.msniece == false)
                 {
-                    return amt / (decimal)(1 + Program.phbrothernum + Program.brothernum) * (decimal)Program.phbrothernum;
+                    return amt / (1 + Program.phbrothernum + Program.brothernum) * Program.phbrothernum;
                 }
                 else if (Program.mgrandfather == false && Program.mgrandmother == false && Program.pgrandfather == true && Program.pgrandmother == true && (Program.sister || Program.phsister) == true && Program.mhbrother == false && Program.mhsister == false && Program.mbnephew == false && Program.mbniece == false && Program.msnephew == false && Program.msniece == false)
                 {
-                    return amt / (decimal)(3 + Program.PHParts + Program.BSParts) * (decimal)Program.phbrothernum * 2;
+                    return amt / (3 + Program.PHParts + Program.BSParts) * Program.phbrothernum * 2;
                 }
                 else if (Program.mgrandfather == false && Program.mgrandmother == false && Program.pgrandfather == true && Program.pgrandmother == false && (Program.sister || Program.phsister) == true && Program.mhbrother == false && Program.mhsister == false && Program.mbnephew == false && Program.mbniece == false && Program.msnephew == false && Program.msniece == false)
                 {
-                    return amt / (decimal)(2 + Program.PHParts + Program.BSParts) * (decimal)Program.phbrothernum * 2;
+                    return amt / (2 + Program.PHParts + Program.BSParts) * Program.phbrothernum * 2;
                 }
                 else if (Program.mgrandfather == false && Program.mgrandmother == false && Program.pgrandfather == false && Program.pgrandmother == true && (Program.sister || Program.phsister) == true && Program.mhbrother == false && Program.mhsister == false && Program.mbnephew == false && Program.mbniece == false && Program.msnephew == false && Program.msniece == false)
                 {
-                    return amt / (decimal)(1 + Program.PHParts + Program.BSParts) * (decimal)Program.phbrothernum * 2;
+                    return amt / (1 + Program.PHParts + Program.BSParts) * Program.phbrothernum * 2;
                 }
                 else if (Program.mgrandfather == false && Program.mgrandmother == false && Program.pgrandfather == true && Program.pgrandmother == true && Program.sister == false && Program.snephew == false && Program.sniece == false && Program.phsister == false && Program.psnephew == false && Program.psniece == false && Program.mhbrother == false && Program.mhsister == false && Program.mbnephew == false && Program.mbniece == false && Program.msnephew == false && Program.msniece == false)
                 {
-                    return amt / (decimal)(3 + Program.PHParts + Program.BSParts) * (decimal)Program.phbrothernum * 2;
+                    return amt / (3 + Program.PHParts + Program.BSParts) * Program.phbrothernum * 2;
                 }
                 else if ((Program.husband || Program.wife) == false && (Program.mhbrother || Program.mhsister || Program.mbnephew || Program.mbniece || Program.msnephew || Program.msniece) == true && (Program.pgrandfather || Program.pgrandmother) == true && (Program.mgrandfather || Program.mgrandmother) == true)
                 {
-                    return amt * 2 / 3 / (Program.pgrandfathernum * 2 + Program.pgrandmothernum + Program.PHParts + Program.BSParts) * (decimal)Program.phbrothernum * 2;
+                    return amt * 2 / 3 / (Program.pgrandfathernum * 2 + Program.pgrandmothernum + Program.PHParts + Program.BSParts) * Program.phbrothernum * 2;
                 }
                 else if ((Program.husband || Program.wife) == false && (Program.pgrandfather || Program.pgrandmother) == false && Program.brother == false && Program.sister == false && Program.bnephew == false && Program.bniece == false && Program.snephew == false && Program.sniece == false && (Program.mgrandfather || Program.mgrandmother) == true && ((Program.phsister || Program.mhbrother || Program.mhsister || Program.mbnephew || Program.mbniece || Program.msnephew || Program.msniece) == false))
                 {
-                    return amt * 2 / 3 / (decimal)Program.phbrothernum * (decimal)Program.phbrothernum;
+                    return amt * 2 / 3 / Program.phbrothernum * Program.phbrothernum;
                 }
                 else if ((Program.husband || Program.wife) == false && (Program.pgrandfather || Program.pgrandmother) == false && Program.brother == false && Program.sister == false && Program.bnephew == false && Program.bniece == false && Program.snephew == false && Program.sniece == false && (Program.mgrandfather || Program.mgrandmother) == true && (Program.phsister == true && (Program.mhbrother || Program.mhsister || Program.mbnephew || Program.mbniece || Program.msnephew || Program.msniece) == false))
                 {
-                    return amt * 2 / 3 / (decimal)Program.PHParts * 2 * (decimal)Program.phbrothernum;
+                    return amt * 2 / 3 / Program.PHParts * 2 * Program.phbrothernum;
                 }
                 else if ((Program.husband || Program.wife) == false && (Program.mgrandfather && Program.pgrandfather || Program.mgrandmother && Program.pgrandmother) == true && (Program.brother || Program.sister || Program.bnephew || Program.bniece || Program.snephew || Program.sniece || Program.mhbrother || Program.mhsister || Program.mbnephew || Program.mbniece || Program.msnephew) == false && Program.msniece == false)
                 {
-                    return amt * 2 / 3 / (Program.pgrandfathernum * 2 + Program.pgrandmothernum + Program.PHParts) * 2 * (decimal)Program.phbrothernum;
+                    return amt * 2 / 3 / (Program.pgrandfathernum * 2 + Program.pgrandmothernum + Program.PHParts) * 2 * Program.phbrothernum;
                 }
                 else if ((Program.husband || Program.wife) == false && (Program.mgrandfather || Program.mgrandmother) == false && (Program.pgrandfather || Program.pgrandmother) == true && (Program.brother || Program.bnephew || Program.bniece || Program.snephew || Program.sniece || Program.sister) == false && (Program.mhbrother || Program.mhsister || Program.mbnephew || Program.mbniece || Program.msnephew || Program.msniece) == true && Program.MHParts == 1)
                 {
-                    return amt * 5 / 6 / (Program.pgrandfathernum * 2 + Program.pgrandmothernum + Program.PHParts) * 2 * (decimal)Program.phbrothernum;
+                    return amt * 5 / 6 / (Program.pgrandfathernum * 2 + Program.pgrandmothernum + Program.PHParts) * 2 * Program.phbrothernum;
                 }
                 else if ((Program.husband || Program.wife) == false && (Program.mgrandfather || Program.mgrandmother) == false && (Program.pgrandfather || Program.pgrandmother) == true && (Program.brother || Program.bnephew || Program.bniece || Program.snephew || Program.sniece || Program.sister) == false && (Program.mhbrother || Program.mhsister || Program.mbnephew || Program.mbniece || Program.msnephew || Program.msniece) == true)
                 {
-                    return amt * 2 / 3 / (Program.pgrandfathernum * 2 + Program.pgrandmothernum + Program.PHParts) * 2 * (decimal)Program.phbrothernum;
+                    return amt * 2 / 3 / (Program.pgrandfathernum * 2 + Program.pgrandmothernum + Program.PHParts) * 2 * Program.phbrothernum;
                 }
                 else if ((Program.husband || Program.wife) == true && (Program.mgrandfather || Program.mgrandmother) == false && (Program.pgrandfather || Program.pgrandmother) == true && (Program.brother || Program.bnephew || Program.bniece || Program.snephew || Program.sniece || Program.sister) == false && (Program.mhbrother || Program.mhsister || Program.mbnephew || Program.mbniece || Program.msnephew || Program.msniece) == true && Program.MHParts == 1)
                 {
-                    return (amt - Program.fullamount / 6) / (Program.pgrandfathernum * 2 + Program.pgrandmothernum + Program.PHParts) * 2 * (decimal)Program.phbrothernum;
+                    return (amt - Program.fullamount / 6) / (Program.pgrandfathernum * 2 + Program.pgrandmothernum + Program.PHParts) * 2 * Program.phbrothernum;
                 }
                 else if ((Program.husband || Program.wife) == true && (Program.mgrandfather || Program.mgrandmother) == false && (Program.pgrandfather || Program.pgrandmother) == true && (Program.brother || Program.bnephew || Program.bniece || Program.snephew || Program.sniece || Program.sister) == false && (Program.mhbrother || Program.mhsister || Program.mbnephew || Program.mbniece || Program.msnephew || Program.msniece) == true)
                 {
-                    return (amt - Program.fullamount / 3) / (Program.pgrandfathernum * 2 + Program.pgrandmothernum + Program.PHParts) * 2 * (decimal)Program.phbrothernum;
+                    return (amt - Program.fullamount / 3) / (Program.pgrandfathernum * 2 + Program.pgrandmothernum + Program.PHParts) * 2 * Program.phbrothernum;
                 }
                 else if ((Program.husband || Program.wife) == false && (Program.mgrandfather || Program.mgrandmother) == true && (Program.pgrandfather || Program.pgrandmother) == false && (Program.brother || Program.bnephew || Program.bniece || Program.snephew || Program.sniece || Program.sister) == false && (Program.mhbrother || Program.mhsister || Program.mbnephew || Program.mbniece || Program.msnephew || Program.msniece) == true)
                 {
-                    return amt * 2 / 3 / (decimal)Program.PHParts * 2 * (decimal)Program.phbrothernum;
+                    return amt * 2 / 3 / Program.PHParts * 2 * Program.phbrothernum;
                 }
                 else if ((Program.husband || Program.wife) == true && (Program.mgrandfather || Program.mgrandmother) == true && (Program.pgrandfather || Program.pgrandmother) == false && (Program.brother || Program.bnephew || Program.bniece || Program.snephew || Program.sniece || Program.sister) == false && (Program.mhbrother || Program.mhsister || Program.mbnephew || Program.mbniece || Program.msnephew || Program.msniece) == true)
                 {
-                    return (amt - Program.fullamount / 3) / (decimal)Program.PHParts * 2 * (decimal)Program.phbrothernum;
+                    return (amt - Program.fullamount / 3) / Program.PHParts * 2 * Program.phbrothernum;
                 }
                 else if ((Program.husband || Program.wife) == true && (Program.pgrandfather || Program.pgrandmother) == false && (Program.brother || Program.sister || Program.bnephew || Program.bniece || Program.snephew || Program.sniece) == false && (Program.mgrandfather || Program.mgrandmother) == true && (Program.phsister || Program.mhbrother || Program.mhsister || Program.mbnephew || Program.mbniece || Program.msnephew || Program.msniece) == false)
                 {
-                    return (amt - Program.fullamount / 3) / (decimal)Program.phbrothernum * (decimal)Program.phbrothernum;
+                    return (amt - Program.fullamount / 3) / Program.phbrothernum * Program.phbrothernum;
                 }
                 else if ((Program.husband || Program.wife) == true && (Program.pgrandfather || Program.pgrandmother) == false && (Program.brother || Program.sister || Program.bnephew || Program.bniece || Program.snephew || Program.sniece) == false && (Program.mgrandfather || Program.mgrandmother) == true && Program.phsister == true && (Program.mhbrother || Program.mhsister || Program.mbnephew || Program.mbniece || Program.msnephew || Program.msniece) == false)
                 {
-                    return (amt - Program.fullamount / 3) / (decimal)Program.PHParts * 2 * (decimal)Program.phbrothernum;
+                    return (amt - Program.fullamount / 3) / Program.PHParts * 2 * Program.phbrothernum;
                 }
                 else if ((Program.husband || Program.wife) == true && (Program.mgrandfather || Program.mgrandmother) == true && (Program.pgrandfather || Program.pgrandmother) == true)
                 {
-                    return (amt - Program.fullamount / 3) / (Program.pgrandfathernum * 2 + Program.pgrandmothernum + Program.PHParts) * 2 * (decimal)Program.phbrothernum;
+                    return (amt - Program.fullamount / 3) / (Program.pgrandfathernum * 2 + Program.pgrandmothernum + Program.PHParts) * 2 * Program.phbrothernum;
                 }
                 else if ((Program.mgrandfather && Program.pgrandmother || Program.mgrandmother && Program.pgrandfather) == true && Program.brother == false && Program.sister == false)
                 {
-                    return amt * 2 / 3 / (Program.pgrandfathernum * 2 + Program.pgrandmothernum + Program.PHParts) * 2 * (decimal)Program.phbrothernum;
+                    return amt * 2 / 3 / (Program.pgrandfathernum * 2 + Program.pgrandmothernum + Program.PHParts) * 2 * Program.phbrothernum;
                 }
                 else
                 {
@@ -838,11 +838,11 @@ namespace Irth
                 // The paternal grandfather is the only other heir: his 2 parts join PHParts.
                 if (Program.mgrandfather == false && Program.mgrandmother == false && Program.pgrandfather == true && Program.pgrandmother == false && Program.brother == false && Program.bnephew == false && Program.bniece == false && Program.snephew == false && Program.sniece == false && Program.phbrother == false && Program.sister == false && Program.mhbrother == false && Program.mhsister == false && Program.mbnephew == false && Program.mbniece == false && Program.msnephew == false && Program.msniece == false)
                 {
-                    return amt / (decimal)(2 + Program.PHParts) * (decimal)Program.phsisternum;
+                    return amt / (2 + Program.PHParts) * Program.phsisternum;
                 }
                 else if (Program.mgrandfather == false && Program.mgrandmother == false && Program.pgrandfather == false && Program.pgrandmother == false && Program.brother == false && Program.bnephew == false && Program.bniece == false && Program.snephew == false && Program.sniece == false && Program.phbrother == true && Program.sister == false && Program.mhbrother == false && Program.mhsister == false && Program.mbnephew == false && Program.mbniece == false && Program.msnephew == false && Program.msniece == false)
                 {
-                    return amt / (decimal)Program.PHParts * (decimal)Program.phsisternum;
+                    return amt / Program.PHParts * Program.phsisternum;
                 }
                 else if (Program.mgrandfather == false && Program.mgrandmother == false && Program.pgrandfather == false && Program.pgrandmother == false && Program.brother == false && Program.bnephew == false && Program.bniece == false && Program.snephew == false && Program.sniece == false && Program.phbrother == false && Program.sister == false && (Program.mhbrother == true || Program.mhsister == true || Program.mbnephew == true || Program.mbniece == true || Program.msnephew == true || Program.msniece == true) == true && ((Program.mhbrothernum == 1 && Program.mhsisternum == 0) || (Program.mhsisternum == 1 && Program.mhbrothernum == 0)))
                 {
@@ -850,7 +850,7 @@ namespace Irth
                 }
                 else if (Program.mgrandfather == false && Program.mgrandmother == false && Program.pgrandfather == false && Program.pgrandmother == false && Program.brother == false && Program.bnephew == false && Program.bniece == false && Program.snephew == false && Program.sniece == false && Program.phbrother == true && Program.sister == false && (Program.mhbrother == true || Program.mhsister == true || Program.mbnephew == true || Program.mbniece == true || Program.msnephew == true || Program.msniece == true) == true && ((Program.mhbrothernum == 1 && Program.mhsisternum == 0) || (Program.mhsisternum == 1 && Program.mhbrothernum == 0)))
                 {
-                    return (amt - Program.fullamount / 6) / (decimal)Program.PHParts * (decimal)Program.phsisternum;
+                    return (amt - Program.fullamount / 6) / Program.PHParts * Program.phsisternum;
                 }
                 else if (Program.mgrandfather == false && Program.mgrandmother == false && Program.pgrandfather == false && Program.pgrandmother == false && Program.brother == false && Program.bnephew == false && Program.bniece == false && Program.snephew == false && Program.sniece == false && Program.phbrother == false && Program.sister == false && (Program.mhbrother == true || Program.mhsister == true || Program.mbnephew == true || Program.mbniece == true || Program.msnephew == true || Program.msniece == true) == true)
                 {
@@ -858,31 +858,31 @@ namespace Irth
                 }
                 else if (Program.mgrandfather == false && Program.mgrandmother == false && Program.pgrandfather == false && Program.pgrandmother == false && Program.brother == false && Program.bnephew == false && Program.bniece == false && Program.snephew == false && Program.sniece == false && Program.phbrother == true && Program.sister == false && (Program.mhbrother == true || Program.mhsister == true || Program.mbnephew == true || Program.mbniece == true || Program.msnephew == true || Program.msniece == true) == true)
                 {
-                    return (amt - Program.fullamount / 3) / (decimal)Program.PHParts * (decimal)Program.phsisternum;
+                    return (amt - Program.fullamount / 3) / Program.PHParts * Program.phsisternum;
                 }
                 else if (Program.mgrandfather == false && Program.mgrandmother == false && Program.pgrandfather == false && Program.pgrandmother == true && Program.brother == false && Program.bnephew == false && Program.bniece == false && Program.phbrother == false && Program.mhbrother == false && Program.mhsister == false && Program.mbnephew == false && Program.mbniece == false && Program.msnephew == false && Program.msniece == false)
                 {
-                    return amt / (decimal)(1 + Program.phsisternum + Program.sisternum) * (decimal)Program.phsisternum;
+                    return amt / (1 + Program.phsisternum + Program.sisternum) * Program.phsisternum;
                 }
                 else if (Program.mgrandfather == false && Program.mgrandmother == false && Program.pgrandfather == true && Program.pgrandmother == true && (Program.brother == true || Program.phbrother == true) && Program.mhbrother == false && Program.mhsister == false && Program.mbnephew == false && Program.mbniece == false && Program.msnephew == false && Program.msniece == false)
                 {
-                    return amt / (decimal)(3 + Program.PHParts + Program.BSParts) * (decimal)Program.phsisternum;
+                    return amt / (3 + Program.PHParts + Program.BSParts) * Program.phsisternum;
                 }
                 else if (Program.mgrandfather == false && Program.mgrandmother == false && Program.pgrandfather == true && Program.pgrandmother == false && (Program.brother == true || Program.phbrother == true) && Program.mhbrother == false && Program.mhsister == false && Program.mbnephew == false && Program.mbniece == false && Program.msnephew == false && Program.msniece == false)
                 {
-                    return amt / (decimal)(2 + Program.PHParts + Program.BSParts) * (decimal)Program.phsisternum;
+                    return amt / (2 + Program.PHParts + Program.BSParts) * Program.phsisternum;
                 }
                 else if (Program.mgrandfather == false && Program.mgrandmother == false && Program.pgrandfather == false && Program.pgrandmother == true && (Program.brother == true || Program.phbrother == true) && Program.mhbrother == false && Program.mhsister == false && Program.mbnephew == false && Program.mbniece == false && Program.msnephew == false && Program.msniece == false)
                 {
-                    return amt / (decimal)(1 + Program.PHParts + Program.BSParts) * (decimal)Program.phsisternum;
+                    return amt / (1 + Program.PHParts + Program.BSParts) * Program.phsisternum;
                 }
                 else if (Program.mgrandfather == false && Program.mgrandmother == false && Program.pgrandfather == true && Program.pgrandmother == true && Program.brother == false && Program.phbrother == false && Program.bnephew == false && Program.bniece == false && Program.pbnephew == false && Program.pbniece == false && Program.mhbrother == false && Program.mhsister == false && Program.mbnephew == false && Program.mbniece == false && Program.msnephew == false && Program.msniece == false)
                 {
-                    return amt / (decimal)(3 + Program.PHParts + Program.BSParts) * (decimal)Program.phsisternum;
+                    return amt / (3 + Program.PHParts + Program.BSParts) * Program.phsisternum;
                 }
                 else if ((Program.husband || Program.wife) == false && (Program.mhbrother || Program.mhsister || Program.mbnephew || Program.mbniece || Program.msnephew || Program.msniece) == true && (Program.pgrandfather || Program.pgrandmother) == true && (Program.mgrandfather || Program.mgrandmother) == true)
                 {
-                    return amt * 2 / 3 / (Program.pgrandfathernum * 2 + Program.pgrandmothernum + Program.PHParts + Program.BSParts) * (decimal)Program.phsisternum;
+                    return amt * 2 / 3 / (Program.pgrandfathernum * 2 + Program.pgrandmothernum + Program.PHParts + Program.BSParts) * Program.phsisternum;
                 }
                 else if ((Program.husband || Program.wife) == false && (Program.pgrandfather || Program.pgrandmother) == false && Program.brother == false && Program.sister == false && Program.bnephew == false && Program.bniece == false && Program.snephew == false && Program.sniece == false && (Program.mgrandfather || Program.mgrandmother) == true && (Program.phbrother == false && Program.mhbrother == false && Program.mhsister == false && Program.mbnephew == false && Program.mbniece == false && Program.msnephew == false) && Program.msniece == false && Program.phsisternum == 1)
                 {
@@ -890,55 +890,55 @@ namespace Irth
                 }
                 else if ((Program.husband || Program.wife) == false && (Program.pgrandfather || Program.pgrandmother) == false && Program.brother == false && Program.sister == false && Program.bnephew == false && Program.bniece == false && Program.snephew == false && Program.sniece == false && (Program.mgrandfather || Program.mgrandmother) == true && (Program.phbrother || Program.mhbrother || Program.mhsister || Program.mbnephew || Program.mbniece || Program.msnephew || Program.msniece) == false)
                 {
-                    return amt * 2 / 3 / (decimal)Program.phsisternum * (decimal)Program.phsisternum;
+                    return amt * 2 / 3 / Program.phsisternum * Program.phsisternum;
                 }
                 else if ((Program.husband || Program.wife) == false && (Program.pgrandfather || Program.pgrandmother) == false && Program.brother == false && Program.sister == false && Program.bnephew == false && Program.bniece == false && Program.snephew == false && Program.sniece == false && (Program.mgrandfather || Program.mgrandmother) == true && (Program.phbrother == true && Program.mhbrother == false && Program.mhsister == false && Program.mbnephew == false && Program.mbniece == false && Program.msnephew == false) && Program.msniece == false)
                 {
-                    return amt * 2 / 3 / (decimal)Program.PHParts * (decimal)Program.phsisternum;
+                    return amt * 2 / 3 / Program.PHParts * Program.phsisternum;
                 }
                 else if ((Program.husband || Program.wife) == false && (Program.mgrandmother && Program.pgrandmother || Program.mgrandfather && Program.pgrandfather) == true && (Program.brother == false && Program.sister == false && Program.bnephew == false && Program.bniece == false && Program.snephew == false && Program.sniece == false && Program.mhbrother == false && Program.mhsister == false && Program.mbnephew == false && Program.mbniece == false && Program.msnephew == false) && Program.msniece == false)
                 {
-                    return amt * 2 / 3 / (Program.pgrandfathernum * 2 + Program.pgrandmothernum + Program.PHParts) * (decimal)Program.phsisternum;
+                    return amt * 2 / 3 / (Program.pgrandfathernum * 2 + Program.pgrandmothernum + Program.PHParts) * Program.phsisternum;
                 }
                 else if ((Program.husband || Program.wife) == false && (Program.mgrandfather || Program.mgrandmother) == false && (Program.pgrandfather || Program.pgrandmother) == true && (Program.brother == false && Program.sister == false && Program.bnephew == false && Program.bniece == false && Program.snephew == false && Program.sniece == false) == true && (Program.mhbrother || Program.mhsister || Program.mbnephew || Program.mbniece || Program.msnephew || Program.msniece) == true && Program.MHParts == 1)
                 {
-                    return amt * 5 / 6 / (Program.pgrandfathernum * 2 + Program.pgrandmothernum + Program.PHParts) * (decimal)Program.phsisternum;
+                    return amt * 5 / 6 / (Program.pgrandfathernum * 2 + Program.pgrandmothernum + Program.PHParts) * Program.phsisternum;
                 }
                 else if ((Program.husband || Program.wife) == false && (Program.mgrandfather || Program.mgrandmother) == false && (Program.pgrandfather || Program.pgrandmother) == true && (Program.brother || Program.bnephew || Program.bniece || Program.snephew || Program.sniece || Program.sister) == false && (Program.mhbrother || Program.mhsister || Program.mbnephew || Program.mbniece || Program.msnephew || Program.msniece) == true)
                 {
-                    return amt * 2 / 3 / (Program.pgrandfathernum * 2 + Program.pgrandmothernum + Program.PHParts) * (decimal)Program.phsisternum;
+                    return amt * 2 / 3 / (Program.pgrandfathernum * 2 + Program.pgrandmothernum + Program.PHParts) * Program.phsisternum;
                 }
                 else if ((Program.husband || Program.wife) == true && (Program.mgrandfather || Program.mgrandmother) == false && (Program.pgrandfather || Program.pgrandmother) == true && (Program.brother || Program.bnephew || Program.bniece || Program.snephew || Program.sniece || Program.sister) == false && (Program.mhbrother || Program.mhsister || Program.mbnephew || Program.mbniece || Program.msnephew || Program.msniece) == true && Program.MHParts == 1)
                 {
-                    return (amt - Program.fullamount / 6) / (Program.pgrandfathernum * 2 + Program.pgrandmothernum + Program.PHParts) * (decimal)Program.phsisternum;
+                    return (amt - Program.fullamount / 6) / (Program.pgrandfathernum * 2 + Program.pgrandmothernum + Program.PHParts) * Program.phsisternum;
                 }
                 else if ((Program.husband || Program.wife) == true && (Program.mgrandfather || Program.mgrandmother) == false && (Program.pgrandfather || Program.pgrandmother) == true && (Program.brother || Program.bnephew || Program.bniece || Program.snephew || Program.sniece || Program.sister) == false && (Program.mhbrother || Program.mhsister || Program.mbnephew || Program.mbniece || Program.msnephew || Program.msniece) == true)
                 {
-                    return (amt - Program.fullamount / 3) / (Program.pgrandfathernum * 2 + Program.pgrandmothernum + Program.PHParts) * (decimal)Program.phsisternum;
+                    return (amt - Program.fullamount / 3) / (Program.pgrandfathernum * 2 + Program.pgrandmothernum + Program.PHParts) * Program.phsisternum;
                 }
                 else if ((Program.husband || Program.wife) == false && (Program.mgrandfather || Program.mgrandmother) == true && (Program.pgrandfather || Program.pgrandmother) == false && (Program.brother || Program.bnephew || Program.bniece || Program.snephew || Program.sniece || Program.sister) == false && (Program.mhbrother || Program.mhsister || Program.mbnephew || Program.mbniece || Program.msnephew || Program.msniece) == true)
                 {
-                    return amt * 2 / 3 / (decimal)Program.PHParts * (decimal)Program.phsisternum;
+                    return amt * 2 / 3 / Program.PHParts * Program.phsisternum;
                 }
                 else if ((Program.husband || Program.wife) == true && (Program.mgrandfather || Program.mgrandmother) == true && (Program.pgrandfather || Program.pgrandmother) == false && (Program.brother || Program.bnephew || Program.bniece || Program.snephew || Program.sniece || Program.sister) == false && (Program.mhbrother || Program.mhsister || Program.mbnephew || Program.mbniece || Program.msnephew || Program.msniece) == true)
                 {
-                    return (amt - Program.fullamount / 3) / (decimal)Program.PHParts * (decimal)Program.phsisternum;
+                    return (amt - Program.fullamount / 3) / Program.PHParts * Program.phsisternum;
                 }
                 else if ((Program.husband || Program.wife) == true && (Program.pgrandfather || Program.pgrandmother) == false && (Program.brother || Program.sister || Program.bnephew || Program.bniece || Program.snephew || Program.sniece) == false && (Program.mgrandfather || Program.mgrandmother) == true && (Program.phbrother || Program.mhbrother || Program.mhsister || Program.mbnephew || Program.mbniece || Program.msnephew || Program.msniece) == false)
                 {
-                    return (amt - Program.fullamount / 3) / (decimal)Program.phsisternum * (decimal)Program.phsisternum;
+                    return (amt - Program.fullamount / 3) / Program.phsisternum * Program.phsisternum;
                 }
                 else if ((Program.husband || Program.wife) == true && (Program.pgrandfather || Program.pgrandmother) == false && (Program.brother || Program.sister || Program.bnephew || Program.bniece || Program.snephew || Program.sniece) == false && (Program.mgrandfather || Program.mgrandmother) == true && Program.phbrother == true && (Program.mhbrother || Program.mhsister || Program.mbnephew || Program.mbniece || Program.msnephew || Program.msniece) == false)
                 {
-                    return (amt - Program.fullamount / 3) / (decimal)Program.PHParts * (decimal)Program.phsisternum;
+                    return (amt - Program.fullamount / 3) / Program.PHParts * Program.phsisternum;
                 }
                 else if ((Program.husband || Program.wife) == true && (Program.mgrandfather || Program.mgrandmother) == true && (Program.pgrandfather || Program.pgrandmother) == true)
                 {
-                    return (amt - Program.fullamount / 3) / (Program.pgrandfathernum * 2 + Program.pgrandmothernum + Program.PHParts) * (decimal)Program.phsisternum;
+                    return (amt - Program.fullamount / 3) / (Program.pgrandfathernum * 2 + Program.pgrandmothernum + Program.PHParts) * Program.phsisternum;
                 }
                 else if ((Program.mgrandfather && Program.pgrandmother || Program.mgrandmother && Program.pgrandfather) == true && Program.brother == false && Program.sister == false)
                 {
-                    return amt * 2 / 3 / (Program.pgrandfathernum * 2 + Program.pgrandmothernum + Program.PHParts) * (decimal)Program.phsisternum;
+                    return amt * 2 / 3 / (Program.pgrandfathernum * 2 + Program.pgrandmothernum + Program.PHParts) * Program.phsisternum;
                 }
                 else
                 {
@@ -967,7 +967,7 @@ namespace Irth
                 // brothers gives 1200 / 3 * 2 = 800, and MHSistergets gives 400 to the one sister.
                 if (Program.mgrandfather == false && Program.mgrandmother == false && Program.pgrandfather == false && Program.pgrandmother == false && Program.brother == false && Program.bnephew == false && Program.bniece == false && Program.snephew == false && Program.sniece == false && Program.sister == false && Program.phsister == false && Program.phbrother == false && Program.mhsister == true && Program.pbnephew == false && Program.pbniece == false && Program.psnephew == false && Program.psniece == false)
                 {
-                    return amt / (decimal)Program.MHParts * (decimal)Program.mhbrothernum;
+                    return amt / Program.MHParts * Program.mhbrothernum;
                 }
                 else if (Program.wife == false && Program.husband == false && Program.mgrandfather == false && Program.mgrandmother == false && Program.pgrandfather == false && Program.pgrandmother == false && (Program.brother == true || Program.sister == true || Program.bnephew == true || Program.bniece == true || Program.snephew == true || Program.sniece == true) == true && (Program.phsister == false && Program.phbrother == false && Program.mhsister == false && Program.pbnephew == false && Program.pbniece == false && Program.psnephew == false && Program.psniece == false) == true && Program.mhbrothernum == 1)
                 {
@@ -979,7 +979,7 @@ namespace Irth
                 }
                 else if (Program.wife == false && Program.husband == false && Program.mgrandfather == false && Program.mgrandmother == false && Program.pgrandfather == false && Program.pgrandmother == false && (Program.brother == true || Program.sister == true || Program.bnephew == true || Program.bniece == true || Program.snephew == true || Program.sniece == true) == true && (Program.phsister == false && Program.phbrother == false && Program.mhsister == true && Program.pbnephew == false && Program.pbniece == false && Program.psnephew == false) == true && Program.psniece == false)
                 {
-                    return amt / 3 / (decimal)Program.MHParts * (decimal)Program.mhbrothernum;
+                    return amt / 3 / Program.MHParts * Program.mhbrothernum;
                 }
                 else if (Program.wife == false && Program.husband == false && Program.mgrandfather == false && Program.mgrandmother == false && Program.pgrandfather == false && Program.pgrandmother == false && (Program.brother == false && Program.sister == false && Program.bnephew == false && Program.bniece == false && Program.snephew == false && Program.sniece == false) == true && (Program.phsister == true || Program.phbrother == true || Program.pbnephew == true || Program.pbniece == true || Program.psnephew == true || Program.psniece == true) == true && Program.mhsister == false && Program.mhbrothernum == 1)
                 {
@@ -991,7 +991,7 @@ namespace Irth
                 }
                 else if (Program.wife == false && Program.husband == false && Program.mgrandfather == false && Program.mgrandmother == false && Program.pgrandfather == false && Program.pgrandmother == false && (Program.brother == false && Program.sister == false && Program.bnephew == false && Program.bniece == false && Program.snephew == false && Program.sniece == false) == true && (Program.phsister == true || Program.phbrother == true || Program.pbnephew == true || Program.pbniece == true || Program.psnephew == true || Program.psniece == true) == true && Program.mhsister == true)
                 {
-                    return amt / 3 / (decimal)Program.MHParts * (decimal)Program.mhbrothernum;
+                    return amt / 3 / Program.MHParts * Program.mhbrothernum;
                 }
                 else if ((Program.wife || Program.husband) == true && (Program.mgrandfather || Program.mgrandmother || Program.pgrandfather || Program.pgrandmother) == false && (Program.brother || Program.sister || Program.bnephew || Program.bniece || Program.snephew || Program.sniece) == true && (Program.phsister || Program.phbrother || Program.mhsister || Program.pbnephew || Program.pbniece || Program.psnephew || Program.psniece) == false && Program.mhbrothernum == 1)
                 {
@@ -1003,7 +1003,7 @@ namespace Irth
                 }
                 else if ((Program.wife || Program.husband) == true && (Program.mgrandfather || Program.mgrandmother || Program.pgrandfather || Program.pgrandmother) == false && (Program.brother || Program.sister || Program.bnephew || Program.bniece || Program.snephew || Program.sniece) == true && (Program.phsister || Program.phbrother || Program.pbnephew || Program.pbniece || Program.psnephew) == false && Program.mhsister == true && Program.psniece == false)
                 {
-                    return Program.fullamount / 3 / (decimal)Program.MHParts * (decimal)Program.mhbrothernum;
+                    return Program.fullamount / 3 / Program.MHParts * Program.mhbrothernum;
                 }
                 else if ((Program.wife || Program.husband) == true && (Program.mgrandfather || Program.mgrandmother || Program.pgrandfather || Program.pgrandmother) == false && (Program.brother == false && Program.sister == false && Program.bnephew == false && Program.bniece == false && Program.snephew == false && Program.sniece == false) == true && (Program.phsister || Program.phbrother || Program.pbnephew || Program.pbniece || Program.psnephew || Program.psniece) == true && Program.mhsister == false && Program.mhbrothernum == 1)
                 {
@@ -1015,27 +1015,27 @@ namespace Irth
                 }
                 else if ((Program.wife || Program.husband) == true && (Program.mgrandfather || Program.mgrandmother || Program.pgrandfather || Program.pgrandmother) == false && (Program.brother == false && Program.sister == false && Program.bnephew == false && Program.bniece == false && Program.snephew == false && Program.sniece == false) == true && (Program.phsister || Program.phbrother || Program.pbnephew || Program.pbniece || Program.psnephew || Program.psniece) == true && Program.mhsister == true)
                 {
-                    return Program.fullamount / 3 / (decimal)Program.MHParts * (decimal)Program.mhbrothernum;
+                    return Program.fullamount / 3 / Program.MHParts * Program.mhbrothernum;
                 }
                 else if ((Program.husband || Program.wife) == true && (Program.mgrandfather || Program.mgrandmother) == true && (Program.pgrandfather || Program.pgrandmother) == true)
                 {
-                    return Program.fullamount / 3 / (decimal)(Program.mgrandfathernum + Program.mgrandmothernum + Program.MHParts) * (decimal)Program.mhbrothernum;
+                    return Program.fullamount / 3 / (Program.mgrandfathernum + Program.mgrandmothernum + Program.MHParts) * Program.mhbrothernum;
                 }
                 else if (Program.mgrandfather == true && Program.mgrandmother == true && Program.pgrandfather == false && Program.pgrandmother == false && Program.brother == false && Program.bnephew == false && Program.bniece == false && Program.snephew == false && Program.sniece == false && Program.sister == false && Program.phsister == false && Program.phbrother == false && Program.pbnephew == false && Program.pbniece == false && Program.psnephew == false && Program.psniece == false)
                 {
-                    return amt / (decimal)(Program.MHParts + 2) * (decimal)Program.mhbrothernum;
+                    return amt / (Program.MHParts + 2) * Program.mhbrothernum;
                 }
                 else if (Program.mgrandfather == false && Program.mgrandmother == true && Program.pgrandfather == false && Program.pgrandmother == false && Program.brother == false && Program.bnephew == false && Program.bniece == false && Program.snephew == false && Program.sniece == false && Program.sister == false && Program.phsister == false && Program.phbrother == false && Program.pbnephew == false && Program.pbniece == false && Program.psnephew == false && Program.psniece == false)
                 {
-                    return amt / (decimal)(Program.MHParts + 1) * (decimal)Program.mhbrothernum;
+                    return amt / (Program.MHParts + 1) * Program.mhbrothernum;
                 }
                 else if (Program.mgrandfather == true && Program.mgrandmother == false && Program.pgrandfather == false && Program.pgrandmother == false && Program.brother == false && Program.bnephew == false && Program.bniece == false && Program.snephew == false && Program.sniece == false && Program.sister == false && Program.phsister == false && Program.phbrother == false && Program.pbnephew == false && Program.pbniece == false && Program.psnephew == false && Program.psniece == false)
                 {
-                    return amt / (decimal)(Program.MHParts + 1) * (decimal)Program.mhbrothernum;
+                    return amt / (Program.MHParts + 1) * Program.mhbrothernum;
                 }
                 else if ((Program.brother == true || Program.sister == true || Program.phbrother == true || Program.phsister == true || Program.bnephew == true || Program.bniece == true || Program.snephew == true || Program.sniece == true || Program.pbnephew == true || Program.pbniece == true || Program.psnephew == true || Program.psniece == true) == true && (Program.mgrandfather || Program.mgrandmother) == true && (Program.pgrandfather || Program.pgrandmother) == true)
                 {
-                    return amt / 3 / (Program.mgrandfathernum + Program.mgrandmothernum + Program.mhbrothernum + Program.mhsisternum) * (decimal)Program.mhbrothernum;
+                    return amt / 3 / (Program.mgrandfathernum + Program.mgrandmothernum + Program.mhbrothernum + Program.mhsisternum) * Program.mhbrothernum;
                 }
                 else if ((Program.wife || Program.husband) == true && (Program.brother || Program.sister || Program.phbrother || Program.phsister) == false && (Program.pgrandfather || Program.pgrandmother) == true && (Program.mgrandfather || Program.mgrandmother || Program.bnephew || Program.bniece || Program.snephew || Program.sniece || Program.pbnephew || Program.pbniece || Program.psnephew || Program.psniece || Program.mhsister) == false && Program.MHParts == 1)
                 {
@@ -1043,7 +1043,7 @@ namespace Irth
                 }
                 else if ((Program.wife || Program.husband) == true && (Program.brother || Program.sister || Program.phbrother || Program.phsister) == false && (Program.pgrandfather || Program.pgrandmother) == true && (Program.mgrandfather || Program.mgrandmother || Program.bnephew || Program.bniece || Program.snephew || Program.sniece || Program.pbnephew || Program.pbniece || Program.psnephew) == false && Program.psniece == false)
                 {
-                    return Program.fullamount / 3 / (decimal)Program.MHParts * (decimal)Program.mhbrothernum;
+                    return Program.fullamount / 3 / Program.MHParts * Program.mhbrothernum;
                 }
                 else if ((Program.brother == false && Program.sister == false && Program.phbrother == false && Program.phsister == false) == true && (Program.pgrandfather || Program.pgrandmother) == true && (Program.mgrandfather || Program.mgrandmother || Program.bnephew || Program.bniece || Program.snephew || Program.sniece || Program.pbnephew || Program.pbniece || Program.psnephew || Program.psniece || Program.mhsister) == false && Program.MHParts == 1)
                 {
@@ -1051,11 +1051,11 @@ namespace Irth
                 }
                 else if ((Program.brother == false && Program.sister == false && Program.phbrother == false && Program.phsister == false) == true && (Program.pgrandfather || Program.pgrandmother) == true && (Program.mgrandfather || Program.mgrandmother || Program.bnephew || Program.bniece || Program.snephew || Program.sniece || Program.pbnephew || Program.pbniece || Program.psnephew) == false && Program.psniece == false)
                 {
-                    return amt / 3 / (decimal)Program.MHParts * (decimal)Program.mhbrothernum;
+                    return amt / 3 / Program.MHParts * Program.mhbrothernum;
                 }
                 else if ((Program.pgrandmother && Program.mgrandmother || Program.mgrandfather && Program.pgrandfather) == true && (Program.brother || Program.sister || Program.bnephew || Program.bniece || Program.snephew || Program.sniece || Program.phbrother || Program.phsister || Program.pbnephew || Program.pbniece || Program.psnephew) == false && Program.psniece == false)
                 {
-                    return amt / 3 / (Program.mgrandfathernum + Program.mgrandmothernum + Program.MHParts) * (decimal)Program.mhbrothernum;
+                    return amt / 3 / (Program.mgrandfathernum + Program.mgrandmothernum + Program.MHParts) * Program.mhbrothernum;
                 }
                 else if ((Program.wife || Program.husband) == false && (Program.mgrandfather || Program.mgrandmother) == false && (Program.pgrandfather || Program.pgrandmother) == true && (Program.phsister || Program.phbrother || Program.brother || Program.sister || Program.bnephew || Program.bniece || Program.snephew || Program.sniece || Program.pbnephew || Program.pbniece || Program.psnephew || Program.psniece) == true && Program.MHParts == 1)
                 {
@@ -1063,7 +1063,7 @@ namespace Irth
                 }
                 else if ((Program.wife || Program.husband) == false && (Program.mgrandfather || Program.mgrandmother) == false && (Program.pgrandfather || Program.pgrandmother) == true && (Program.phsister || Program.phbrother || Program.brother || Program.sister || Program.bnephew || Program.bniece || Program.snephew || Program.sniece || Program.pbnephew || Program.pbniece || Program.psnephew || Program.psniece) == true)
                 {
-                    return amt / 3 / (decimal)Program.MHParts * (decimal)Program.mhbrothernum;
+                    return amt / 3 / Program.MHParts * Program.mhbrothernum;
                 }
                 else if ((Program.wife || Program.husband) == true && (Program.mgrandfather || Program.mgrandmother) == false && (Program.pgrandfather || Program.pgrandmother) == true && (Program.phsister || Program.phbrother || Program.brother || Program.sister || Program.bnephew || Program.bniece || Program.snephew || Program.sniece || Program.pbnephew || Program.pbniece || Program.psnephew || Program.psniece) == true && Program.MHParts == 1)
                 {
@@ -1071,19 +1071,19 @@ namespace Irth
                 }
                 else if ((Program.wife || Program.husband) == true && (Program.mgrandfather || Program.mgrandmother) == false && (Program.pgrandfather || Program.pgrandmother) == true && (Program.phsister || Program.phbrother || Program.brother || Program.sister || Program.bnephew || Program.bniece || Program.snephew || Program.sniece || Program.pbnephew || Program.pbniece || Program.psnephew || Program.psniece) == true)
                 {
-                    return Program.fullamount / 3 / (decimal)Program.MHParts * (decimal)Program.mhbrothernum;
+                    return Program.fullamount / 3 / Program.MHParts * Program.mhbrothernum;
                 }
                 else if ((Program.wife || Program.husband) == false && (Program.mgrandfather || Program.mgrandmother) == true && (Program.pgrandfather || Program.pgrandmother) == false && (Program.phsister || Program.phbrother || Program.brother || Program.sister || Program.bnephew || Program.bniece || Program.snephew || Program.sniece || Program.pbnephew || Program.pbniece || Program.psnephew || Program.psniece) == true)
                 {
-                    return amt / 3 / (Program.mgrandfathernum + Program.mgrandmothernum + Program.MHParts) * (decimal)Program.mhbrothernum;
+                    return amt / 3 / (Program.mgrandfathernum + Program.mgrandmothernum + Program.MHParts) * Program.mhbrothernum;
                 }
                 else if ((Program.wife || Program.husband) == true && (Program.mgrandfather || Program.mgrandmother) == true && (Program.pgrandfather || Program.pgrandmother) == false && (Program.phsister || Program.phbrother || Program.brother || Program.sister || Program.bnephew || Program.bniece || Program.snephew || Program.sniece || Program.pbnephew || Program.pbniece || Program.psnephew || Program.psniece) == true)
                 {
-                    return Program.fullamount / 3 / (Program.mgrandfathernum + Program.mgrandmothernum + Program.MHParts) * (decimal)Program.mhbrothernum;
+                    return Program.fullamount / 3 / (Program.mgrandfathernum + Program.mgrandmothernum + Program.MHParts) * Program.mhbrothernum;
                 }
                 else if ((Program.mgrandfather && Program.pgrandmother || Program.mgrandmother && Program.pgrandfather) == true)
                 {
-                    return amt / 3 / (decimal)(1 + Program.MHParts) * (decimal)Program.mhbrothernum;
+                    return amt / 3 / (1 + Program.MHParts) * Program.mhbrothernum;
                 }
                 else
                 {
@@ -1107,7 +1107,7 @@ namespace Irth
                 // Maternal half brothers only: amt is shared by MHParts.
                 if (Program.mgrandfather == false && Program.mgrandmother == false && Program.pgrandfather == false && Program.pgrandmother == false && Program.brother == false && Program.bnephew == false && Program.bniece == false && Program.snephew == false && Program.sniece == false && Program.phbrother == false && Program.sister == false && Program.mhbrother == true && Program.phsister == false && Program.pbnephew == false && Program.pbniece == false && Program.psnephew == false && Program.psniece == false)
                 {
-                    return amt / (decimal)Program.MHParts * (decimal)Program.mhsisternum;
+                    return amt / Program.MHParts * Program.mhsisternum;
                 }
                 else if (Program.wife == false && Program.husband == false && Program.mgrandfather == false && Program.mgrandmother == false && Program.pgrandfather == false && Program.pgrandmother == false && (Program.brother == true || Program.sister == true || Program.bnephew == true || Program.bniece == true || Program.snephew == true || Program.sniece == true) == true && (Program.phbrother == false && Program.mhbrother == false && Program.phsister == false && Program.pbnephew == false && Program.pbniece == false && Program.psnephew == false && Program.psniece == false) == true && Program.mhsisternum == 1)
                 {
@@ -1119,7 +1119,7 @@ namespace Irth
                 }
                 else if (Program.wife == false && Program.husband == false && Program.mgrandfather == false && Program.mgrandmother == false && Program.pgrandfather == false && Program.pgrandmother == false && (Program.brother == true || Program.sister == true || Program.bnephew == true || Program.bniece == true || Program.snephew == true || Program.sniece == true) && (Program.phbrother == false && Program.mhbrother == true && Program.phsister == false && Program.pbnephew == false && Program.pbniece == false && Program.psnephew == false) == true && Program.psniece == false)
                 {
-                    return amt / 3 / (decimal)Program.MHParts * (decimal)Program.mhsisternum;
+                    return amt / 3 / Program.MHParts * Program.mhsisternum;
                 }
                 else if (Program.wife == false && Program.husband == false && Program.mgrandfather == false && Program.mgrandmother == false && Program.pgrandfather == false && Program.pgrandmother == false && (Program.brother == false && Program.sister == false && Program.bnephew == false && Program.bniece == false && Program.snephew == false && Program.sniece == false) == true && (Program.phbrother == true || Program.phsister == true || Program.pbnephew == true || Program.pbniece == true || Program.psnephew == true || Program.psniece == true) == true && Program.mhbrother == false && Program.mhsisternum == 1)
                 {
@@ -1131,7 +1131,7 @@ namespace Irth
                 }
                 else if (Program.wife == false && Program.husband == false && Program.mgrandfather == false && Program.mgrandmother == false && Program.pgrandfather == false && Program.pgrandmother == false && (Program.brother == false && Program.sister == false && Program.bnephew == false && Program.bniece == false && Program.snephew == false && Program.sniece == false) == true && (Program.phbrother == true || Program.phsister == true || Program.pbnephew == true || Program.pbniece == true || Program.psnephew == true || Program.psniece == true) == true && Program.mhbrother == true)
                 {
-                    return amt / 3 / (decimal)Program.MHParts * (decimal)Program.mhsisternum;
+                    return amt / 3 / Program.MHParts * Program.mhsisternum;
                 }
                 else if ((Program.wife || Program.husband) == true && (Program.mgrandfather || Program.mgrandmother || Program.pgrandfather || Program.pgrandmother) == false && (Program.brother == true || Program.sister == true || Program.bnephew == true || Program.bniece == true || Program.snephew == true || Program.sniece == true) == true && (Program.phbrother == false && Program.mhbrother == false && Program.phsister == false && Program.pbnephew == false && Program.pbniece == false && Program.psnephew == false && Program.psniece == false) == true && Program.mhsisternum == 1)
                 {
@@ -1143,7 +1143,7 @@ namespace Irth
                 }
                 else if ((Program.wife || Program.husband) == true && (Program.mgrandfather || Program.mgrandmother || Program.pgrandfather || Program.pgrandmother) == false && (Program.brother == true || Program.sister == true || Program.bnephew == true || Program.bniece == true || Program.snephew == true || Program.sniece == true) == true && (Program.phbrother == false && Program.mhbrother == true && Program.phsister == false && Program.pbnephew == false && Program.pbniece == false && Program.psnephew == false) == true && Program.psniece == false)
                 {
-                    return Program.fullamount / 3 / (decimal)Program.MHParts * (decimal)Program.mhsisternum;
+                    return Program.fullamount / 3 / Program.MHParts * Program.mhsisternum;
                 }
                 else if ((Program.wife || Program.husband) == true && (Program.mgrandfather || Program.mgrandmother || Program.pgrandfather || Program.pgrandmother) == false && (Program.brother == true || Program.sister == true || Program.bnephew == true || Program.bniece == true || Program.snephew == true || Program.sniece == true) == false && (Program.phbrother || Program.phsister || Program.pbnephew || Program.pbniece || Program.psnephew || Program.psniece) == true && Program.mhbrother == false && Program.mhsisternum == 1)
                 {
@@ -1155,27 +1155,27 @@ namespace Irth
                 }
                 else if ((Program.wife || Program.husband) == true && (Program.mgrandfather || Program.mgrandmother || Program.pgrandfather || Program.pgrandmother) == false && (Program.brother == true || Program.sister == true || Program.bnephew == true || Program.bniece == true || Program.snephew == true || Program.sniece == true) == false && (Program.phbrother || Program.phsister || Program.pbnephew || Program.pbniece || Program.psnephew || Program.psniece) == true && Program.mhbrother == true)
                 {
-                    return Program.fullamount / 3 / (decimal)Program.MHParts * ((decimal)Program.mhsisternum);
+                    return Program.fullamount / 3 / Program.MHParts * Program.mhsisternum;
                 }
                 else if ((Program.husband || Program.wife) == true && (Program.mgrandfather || Program.mgrandmother) == true && (Program.pgrandfather || Program.pgrandmother) == true)
                 {
-                    return Program.fullamount / 3 / (decimal)(Program.mgrandfathernum + Program.mgrandmothernum + Program.MHParts) * (decimal)Program.mhsisternum;
+                    return Program.fullamount / 3 / (Program.mgrandfathernum + Program.mgrandmothernum + Program.MHParts) * Program.mhsisternum;
                 }
                 else if (Program.mgrandfather == true && Program.mgrandmother == true && Program.pgrandfather == false && Program.pgrandmother == false && Program.brother == false && Program.bnephew == false && Program.bniece == false && Program.snephew == false && Program.sniece == false && Program.phbrother == false && Program.sister == false && Program.phsister == false && Program.pbnephew == false && Program.pbniece == false && Program.psnephew == false && Program.psniece == false)
                 {
-                    return amt / (decimal)(Program.MHParts + 2) * (decimal)Program.mhsisternum;
+                    return amt / (Program.MHParts + 2) * Program.mhsisternum;
                 }
                 else if (Program.mgrandfather == false && Program.mgrandmother == true && Program.pgrandfather == false && Program.pgrandmother == false && Program.brother == false && Program.bnephew == false && Program.bniece == false && Program.snephew == false && Program.sniece == false && Program.phbrother == false && Program.sister == false && Program.phsister == false && Program.pbnephew == false && Program.pbniece == false && Program.psnephew == false && Program.psniece == false)
                 {
-                    return amt / (decimal)(Program.MHParts + 1) * (decimal)Program.mhsisternum;
+                    return amt / (Program.MHParts + 1) * Program.mhsisternum;
                 }
                 else if (Program.mgrandfather == true && Program.mgrandmother == false && Program.pgrandfather == false && Program.pgrandmother == false && Program.brother == false && Program.bnephew == false && Program.bniece == false && Program.snephew == false && Program.sniece == false && Program.phbrother == false && Program.sister == false && Program.phsister == false && Program.pbnephew == false && Program.pbniece == false && Program.psnephew == false && Program.psniece == false)
                 {
-                    return amt / (decimal)(Program.MHParts + 1) * (decimal)Program.mhsisternum;
+                    return amt / (Program.MHParts + 1) * Program.mhsisternum;
                 }
                 else if ((Program.brother == true || Program.sister == true || Program.phbrother == true || Program.phsister == true || Program.bnephew == true || Program.bniece == true || Program.snephew == true || Program.sniece == true || Program.pbnephew == true || Program.pbniece == true || Program.psnephew == true || Program.psniece == true) == true && (Program.mgrandfather || Program.mgrandmother) == true && (Program.pgrandfather || Program.pgrandmother) == true)
                 {
-                    return amt / 3 / (Program.mgrandfathernum + Program.mgrandmothernum + Program.mhbrothernum + Program.mhsisternum) * (decimal)Program.mhsisternum;
+                    return amt / 3 / (Program.mgrandfathernum + Program.mgrandmothernum + Program.mhbrothernum + Program.mhsisternum) * Program.mhsisternum;
                 }
                 else if ((Program.wife || Program.husband) == true && (Program.brother || Program.sister || Program.phbrother || Program.phsister) == false && (Program.pgrandfather || Program.pgrandmother) == true && (Program.mgrandfather || Program.mgrandmother || Program.bnephew || Program.bniece || Program.snephew || Program.sniece || Program.pbnephew || Program.pbniece || Program.psnephew || Program.psniece || Program.mhbrother) == false && Program.MHParts == 1)
                 {
@@ -1183,7 +1183,7 @@ namespace Irth
                 }
                 else if ((Program.wife || Program.husband) == true && (Program.brother == false && Program.sister == false && Program.phbrother == false && Program.phsister == false) == true && (Program.pgrandfather || Program.pgrandmother) == true && (Program.mgrandfather || Program.mgrandmother || Program.bnephew || Program.bniece || Program.snephew || Program.sniece || Program.pbnephew || Program.pbniece || Program.psnephew || Program.psniece) == false)
                 {
-                    return Program.fullamount / 3 / (decimal)Program.MHParts * (decimal)Program.mhsisternum;
+                    return Program.fullamount / 3 / Program.MHParts * Program.mhsisternum;
                 }
                 else if ((Program.brother == false && Program.sister == false && Program.phbrother == false && Program.phsister == false) == true && (Program.pgrandfather || Program.pgrandmother) == true && (Program.mgrandfather || Program.mgrandmother || Program.bnephew || Program.bniece || Program.snephew || Program.sniece || Program.pbnephew || Program.pbniece || Program.psnephew || Program.psniece || Program.mhbrother) == false && Program.MHParts == 1)
                 {
@@ -1191,11 +1191,11 @@ namespace Irth
                 }
                 else if ((Program.brother == false && Program.sister == false && Program.phbrother == false && Program.phsister == false) == true && (Program.pgrandfather || Program.pgrandmother) == true && (Program.mgrandfather || Program.mgrandmother || Program.bnephew || Program.bniece || Program.snephew || Program.sniece || Program.pbnephew || Program.pbniece || Program.psnephew) == false && Program.psniece == false)
                 {
-                    return amt / 3 / (decimal)Program.MHParts * (decimal)Program.mhsisternum;
+                    return amt / 3 / Program.MHParts * Program.mhsisternum;
                 }
                 else if ((Program.pgrandmother && Program.mgrandmother || Program.mgrandfather && Program.pgrandfather) == true && (Program.brother || Program.sister || Program.bnephew || Program.bniece || Program.snephew || Program.sniece || Program.phbrother || Program.phsister || Program.pbnephew || Program.pbniece || Program.psnephew) == false && Program.psniece == false)
                 {
-                    return amt / 3 / (Program.mgrandfathernum + Program.mgrandmothernum + Program.MHParts) * (decimal)Program.mhsisternum;
+                    return amt / 3 / (Program.mgrandfathernum + Program.mgrandmothernum + Program.MHParts) * Program.mhsisternum;
                 }
                 else if ((Program.wife || Program.husband) == false && (Program.mgrandfather || Program.mgrandmother) == false && (Program.pgrandfather || Program.pgrandmother) == true && (Program.phsister || Program.phbrother || Program.brother || Program.sister || Program.bnephew || Program.bniece || Program.snephew || Program.sniece || Program.pbnephew || Program.pbniece || Program.psnephew || Program.psniece) == true && Program.MHParts == 1)
                 {
@@ -1203,7 +1203,7 @@ namespace Irth
                 }
                 else if ((Program.wife || Program.husband) == false && (Program.mgrandfather || Program.mgrandmother) == false && (Program.pgrandfather || Program.pgrandmother) == true && (Program.phsister || Program.phbrother || Program.brother || Program.sister || Program.bnephew || Program.bniece || Program.snephew || Program.sniece || Program.pbnephew || Program.pbniece || Program.psnephew || Program.psniece) == true)
                 {
-                    return amt / 3 / (decimal)Program.MHParts * (decimal)Program.mhsisternum;
+                    return amt / 3 / Program.MHParts * Program.mhsisternum;
                 }
                 else if ((Program.wife || Program.husband) == true && (Program.mgrandfather || Program.mgrandmother) == false && (Program.pgrandfather || Program.pgrandmother) == true && (Program.phsister || Program.phbrother || Program.brother || Program.sister || Program.bnephew || Program.bniece || Program.snephew || Program.sniece || Program.pbnephew || Program.pbniece || Program.psnephew || Program.psniece) == true && Program.MHParts == 1)
                 {
@@ -1211,19 +1211,19 @@ namespace Irth
                 }
                 else if ((Program.wife || Program.husband) == true && (Program.mgrandfather || Program.mgrandmother) == false && (Program.pgrandfather || Program.pgrandmother) == true && (Program.phsister || Program.phbrother || Program.brother || Program.sister || Program.bnephew || Program.bniece || Program.snephew || Program.sniece || Program.pbnephew || Program.pbniece || Program.psnephew || Program.psniece) == true)
                 {
-                    return Program.fullamount / 3 / (decimal)Program.MHParts * (decimal)Program.mhsisternum;
+                    return Program.fullamount / 3 / Program.MHParts * Program.mhsisternum;
                 }
                 else if ((Program.wife || Program.husband) == false && (Program.mgrandfather || Program.mgrandmother) == true && (Program.pgrandfather || Program.pgrandmother) == false && (Program.phsister || Program.phbrother || Program.brother || Program.sister || Program.bnephew || Program.bniece || Program.snephew || Program.sniece || Program.pbnephew || Program.pbniece || Program.psnephew || Program.psniece) == true)
                 {
-                    return amt / 3 / (Program.mgrandfathernum + Program.mgrandmothernum + Program.MHParts) * (decimal)Program.mhsisternum;
+                    return amt / 3 / (Program.mgrandfathernum + Program.mgrandmothernum + Program.MHParts) * Program.mhsisternum;
                 }
                 else if ((Program.wife || Program.husband) == true && (Program.mgrandfather || Program.mgrandmother) == true && (Program.pgrandfather || Program.pgrandmother) == false && (Program.phsister || Program.phbrother || Program.brother || Program.sister || Program.bnephew || Program.bniece || Program.snephew || Program.sniece || Program.pbnephew || Program.pbniece || Program.psnephew || Program.psniece) == true)
                 {
-                    return Program.fullamount / 3 / (Program.mgrandfathernum + Program.mgrandmothernum + Program.MHParts) * (decimal)Program.mhsisternum;
+                    return Program.fullamount / 3 / (Program.mgrandfathernum + Program.mgrandmothernum + Program.MHParts) * Program.mhsisternum;
                 }
                 else if ((Program.mgrandfather && Program.pgrandmother || Program.mgrandmother && Program.pgrandfather) == true)
                 {
-                    return amt / 3 / (decimal)(1 + Program.MHParts) * (decimal)Program.mhsisternum;
+                    return amt / 3 / (1 + Program.MHParts) * Program.mhsisternum;
                 }
                 else
                 {
