@@ -24,7 +24,7 @@ namespace Irth
 
         private Label labelReady;
 
-        private int c = 0;
+        private int ticks = 0;
 
         private IContainer components = null;
 
@@ -1283,11 +1283,11 @@ namespace Irth
             // 160 ticks at a 10 ms interval means at least about 1.6 seconds before the results
             // appear. The Windows Forms timer usually ticks less often than that, so it takes
             // longer. The bar keeps its default Maximum of 100, and Increment stops there, so it
-            // is full after 100 ticks and the last 60 only add delay. c is never reset, so a
+            // is full after 100 ticks and the last 60 only add delay. ticks is never reset, so a
             // restarted timer goes straight to the else branch.
-            if (c < 160) {
+            if (ticks < 160) {
                 progressBar1.Increment(1);
-                c++;
+                ticks++;
             } else {
                 timer1.Stop();
                 var finalscreen = new Form4();

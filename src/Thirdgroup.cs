@@ -19,7 +19,7 @@ namespace Irth
             // Computed before the branches but used only in the spouse branch. Example: fullamount
             // 900 and amt 600 give 600 - 300 = 300. If amt is already below fullamount / 3, the
             // result is negative.
-            decimal puncleandauntexists = amt - (Program.fullamount / 3);
+            decimal remainder = amt - (Program.fullamount / 3);
             // The m-side flags decide between a two-thirds split and keeping the whole amount.
             if (Program.muncle || Program.maunt || Program.mhmuncle || Program.mhmaunt || Program.mhfuncle || Program.mhfaunt)
             {
@@ -31,13 +31,13 @@ namespace Irth
                     {
                         // Only puncles are on the p side, so they take all of the remainder after
                         // the third.
-                        return puncleandauntexists;
+                        return remainder;
                     }
                     else if (Program.paunt == true && Program.phfuncle == false && Program.phfaunt == false && Program.phmuncle == false && Program.phmaunt == false)
                     {
                         // Example: remainder 300, PUAParts 5, punclenum 2 gives 300 / 5 * 2 * 2 =
                         // 240. The puncles get four fifths and the paunts keep the other fifth.
-                        return puncleandauntexists / Program.PUAParts * Program.punclenum * 2;
+                        return remainder / Program.PUAParts * Program.punclenum * 2;
                     }
                     else if (Program.paunt == false && Program.phfuncle == false && Program.phfaunt == false)
                     {
@@ -50,13 +50,13 @@ namespace Irth
                             {
                                 // Example: remainder 300 gives 250 here, and 50 goes to the single
                                 // phm relative.
-                                return puncleandauntexists * 5 / 6;
+                                return remainder * 5 / 6;
                             }
                             else
                             {
                                 // Example: remainder 300 gives 200, and 100 goes to several phm
                                 // relatives.
-                                return puncleandauntexists * 2 / 3;
+                                return remainder * 2 / 3;
                             }
                         }
                     }
@@ -68,11 +68,11 @@ namespace Irth
                             {
                                 // The phm cut comes off first, then the rest is split by parts.
                                 // Example: 300 * 5 / 6 = 250, then 250 / 5 * 2 * 2 = 200.
-                                return puncleandauntexists * 5 / 6 / Program.PUAParts * Program.punclenum * 2;
+                                return remainder * 5 / 6 / Program.PUAParts * Program.punclenum * 2;
                             }
                             else
                             {
-                                return puncleandauntexists * 2 / 3 / Program.PUAParts * Program.punclenum * 2;
+                                return remainder * 2 / 3 / Program.PUAParts * Program.punclenum * 2;
                             }
                         }
                     }
@@ -184,7 +184,7 @@ namespace Irth
         public decimal PAuntgets(decimal amt)
         {
             // Same remainder as in PUnclegets. Example: fullamount 900 and amt 600 give 300.
-            decimal puncleandauntexists = amt - (Program.fullamount / 3);
+            decimal remainder = amt - (Program.fullamount / 3);
             if (Program.muncle || Program.maunt || Program.mhmuncle || Program.mhmaunt || Program.mhfuncle || Program.mhfaunt)
             {
                 if (Program.wife || Program.husband)
@@ -193,13 +193,13 @@ namespace Irth
                     {
                         // No puncle and no ph relative is present, so the paunts take the whole
                         // remainder.
-                        return puncleandauntexists;
+                        return remainder;
                     }
                     else if (Program.puncle == true && Program.phfuncle == false && Program.phfaunt == false && Program.phmuncle == false && Program.phmaunt == false)
                     {
                         // Example: remainder 300, PUAParts 5, pauntnum 1 gives 60. That is the
                         // fifth left over from the puncles' 240.
-                        return puncleandauntexists / Program.PUAParts * Program.pauntnum;
+                        return remainder / Program.PUAParts * Program.pauntnum;
                     }
                     else if (Program.puncle == false && Program.phfuncle == false && Program.phfaunt == false)
                     {
@@ -209,11 +209,11 @@ namespace Irth
                             // phmuncle with no phmaunt, takes one sixth.
                             if ((Program.PMUAParts == 1) || ((Program.phmunclenum == 1) && (Program.phmauntnum == 0)))
                             {
-                                return puncleandauntexists * 5 / 6;
+                                return remainder * 5 / 6;
                             }
                             else
                             {
-                                return puncleandauntexists * 2 / 3;
+                                return remainder * 2 / 3;
                             }
                         }
                     }
@@ -224,11 +224,11 @@ namespace Irth
                             if ((Program.PMUAParts == 1) || ((Program.phmunclenum == 1) && (Program.phmauntnum == 0)))
                             {
                                 // Example: 300 * 5 / 6 = 250, then 250 / 5 * 1 = 50.
-                                return puncleandauntexists * 5 / 6 / Program.PUAParts * Program.pauntnum;
+                                return remainder * 5 / 6 / Program.PUAParts * Program.pauntnum;
                             }
                             else
                             {
-                                return puncleandauntexists * 2 / 3 / Program.PUAParts * Program.pauntnum;
+                                return remainder * 2 / 3 / Program.PUAParts * Program.pauntnum;
                             }
                         }
                     }
@@ -630,20 +630,20 @@ namespace Irth
         public decimal PHFUnclegets(decimal amt)
         {
             // Example: fullamount 900 and amt 600 give 300.
-            decimal phfuncleandphfauntexists = amt - (Program.fullamount / 3);
+            decimal remainder = amt - (Program.fullamount / 3);
             if (Program.muncle || Program.maunt || Program.mhmuncle || Program.mhmaunt || Program.mhfuncle || Program.mhfaunt)
             {
                 if (Program.wife || Program.husband)
                 {
                     if (Program.puncle == false && Program.paunt == false && Program.phfaunt == false && Program.phmuncle == false && Program.phmaunt == false)
                     {
-                        return phfuncleandphfauntexists;
+                        return remainder;
                     }
                     else if (Program.puncle == false && Program.paunt == false && Program.phfaunt == true && Program.phmuncle == false && Program.phmaunt == false)
                     {
                         // Example: remainder 300, PFUAParts 3, phfunclenum 1 gives 300 / 3 * 2 =
                         // 200.
-                        return phfuncleandphfauntexists / Program.PFUAParts * Program.phfunclenum * 2;
+                        return remainder / Program.PFUAParts * Program.phfunclenum * 2;
                     }
                     else if (Program.puncle == false && Program.paunt == false && Program.phfaunt == false)
                     {
@@ -654,11 +654,11 @@ namespace Irth
                             if ((Program.PMUAParts == 1) || ((Program.phmunclenum == 1) && (Program.phmauntnum == 0)))
                             {
                                 // Example: remainder 300 gives 250.
-                                return phfuncleandphfauntexists * 5 / 6;
+                                return remainder * 5 / 6;
                             }
                             else
                             {
-                                return phfuncleandphfauntexists * 2 / 3;
+                                return remainder * 2 / 3;
                             }
                         }
                     }
@@ -670,11 +670,11 @@ namespace Irth
                             {
                                 // Example: 300 * 5 / 6 = 250, then with PFUAParts 3 and
                                 // phfunclenum 1, about 166.67.
-                                return phfuncleandphfauntexists * 5 / 6 / Program.PFUAParts * Program.phfunclenum * 2;
+                                return remainder * 5 / 6 / Program.PFUAParts * Program.phfunclenum * 2;
                             }
                             else
                             {
-                                return phfuncleandphfauntexists * 2 / 3 / Program.PFUAParts * Program.phfunclenum * 2;
+                                return remainder * 2 / 3 / Program.PFUAParts * Program.phfunclenum * 2;
                             }
                         }
                     }
@@ -774,19 +774,19 @@ namespace Irth
         public decimal PHFAuntgets(decimal amt)
         {
             // Example: fullamount 900 and amt 600 give 300.
-            decimal phfuncleandphfauntexists = amt - (Program.fullamount / 3);
+            decimal remainder = amt - (Program.fullamount / 3);
             if (Program.muncle || Program.maunt || Program.mhmuncle || Program.mhmaunt || Program.mhfuncle || Program.mhfaunt)
             {
                 if (Program.wife || Program.husband)
                 {
                     if (Program.puncle == false && Program.paunt == false && Program.phfuncle == false && Program.phmuncle == false && Program.phmaunt == false)
                     {
-                        return phfuncleandphfauntexists;
+                        return remainder;
                     }
                     else if (Program.puncle == false && Program.paunt == false && Program.phfuncle == true && Program.phmuncle == false && Program.phmaunt == false)
                     {
                         // Example: remainder 300, PFUAParts 3, phfauntnum 1 gives 100.
-                        return phfuncleandphfauntexists / Program.PFUAParts * Program.phfauntnum;
+                        return remainder / Program.PFUAParts * Program.phfauntnum;
                     }
                     else if (Program.puncle == false && Program.paunt == false && Program.phfuncle == false)
                     {
@@ -794,11 +794,11 @@ namespace Irth
                         {
                             if ((Program.PMUAParts == 1) || ((Program.phmunclenum == 1) && (Program.phmauntnum == 0)))
                             {
-                                return phfuncleandphfauntexists * 5 / 6;
+                                return remainder * 5 / 6;
                             }
                             else
                             {
-                                return phfuncleandphfauntexists * 2 / 3;
+                                return remainder * 2 / 3;
                             }
                         }
                     }
@@ -809,11 +809,11 @@ namespace Irth
                             if ((Program.PMUAParts == 1) || ((Program.phmunclenum == 1) && (Program.phmauntnum == 0)))
                             {
                                 // Example: 250 / 3 * 1 ≈ 83.33.
-                                return phfuncleandphfauntexists * 5 / 6 / Program.PFUAParts * Program.phfauntnum;
+                                return remainder * 5 / 6 / Program.PFUAParts * Program.phfauntnum;
                             }
                             else
                             {
-                                return phfuncleandphfauntexists * 2 / 3 / Program.PFUAParts * Program.phfauntnum;
+                                return remainder * 2 / 3 / Program.PFUAParts * Program.phfauntnum;
                             }
                         }
                     }
@@ -913,19 +913,19 @@ namespace Irth
         public decimal PHMUnclegets(decimal amt)
         {
             // Example: fullamount 900 and amt 600 give 300.
-            decimal phmuncleandphmauntexists = amt - (Program.fullamount / 3);
+            decimal remainder = amt - (Program.fullamount / 3);
             if (Program.muncle || Program.maunt || Program.mhmuncle || Program.mhmaunt || Program.mhfuncle || Program.mhfaunt)
             {
                 if (Program.wife || Program.husband)
                 {
                     if (Program.puncle == false && Program.paunt == false && Program.phfuncle == false && Program.phfaunt == false && Program.phmaunt == false)
                     {
-                        return phmuncleandphmauntexists;
+                        return remainder;
                     }
                     else if (Program.puncle == false && Program.paunt == false && Program.phfuncle == false && Program.phfaunt == false && Program.phmaunt == true)
                     {
                         // Example: remainder 300, PMUAParts 3, phmunclenum 1 gives 200.
-                        return phmuncleandphmauntexists / Program.PMUAParts * Program.phmunclenum * 2;
+                        return remainder / Program.PMUAParts * Program.phmunclenum * 2;
                     }
                     else if ((Program.puncle || Program.paunt || Program.phfuncle || Program.phfaunt) == true)
                     {
@@ -937,12 +937,12 @@ namespace Irth
                             if ((Program.PMUAParts == 1) || ((Program.phmunclenum == 1) && (Program.phmauntnum == 0)))
                             {
                                 // Example: remainder 300 gives 50.
-                                return phmuncleandphmauntexists / 6;
+                                return remainder / 6;
                             }
                             else
                             {
                                 // Example: remainder 300 gives 100.
-                                return phmuncleandphmauntexists / 3;
+                                return remainder / 3;
                             }
                         }
                         else if (Program.phmaunt == true)
@@ -951,11 +951,11 @@ namespace Irth
                             {
                                 // Example: 300 / 6 = 50, then with PMUAParts 3 and phmunclenum 1,
                                 // 50 / 3 * 2 ≈ 33.33.
-                                return phmuncleandphmauntexists / 6 / Program.PMUAParts * Program.phmunclenum * 2;
+                                return remainder / 6 / Program.PMUAParts * Program.phmunclenum * 2;
                             }
                             else
                             {
-                                return phmuncleandphmauntexists / 3 / Program.PMUAParts * Program.phmunclenum * 2;
+                                return remainder / 3 / Program.PMUAParts * Program.phmunclenum * 2;
                             }
                         }
                     }
@@ -1047,19 +1047,19 @@ namespace Irth
         public decimal PHMAuntgets(decimal amt)
         {
             // Example: fullamount 900 and amt 600 give 300.
-            decimal phmuncleandphmauntexists = amt - (Program.fullamount / 3);
+            decimal remainder = amt - (Program.fullamount / 3);
             if (Program.muncle || Program.maunt || Program.mhmuncle || Program.mhmaunt || Program.mhfuncle || Program.mhfaunt)
             {
                 if (Program.wife || Program.husband)
                 {
                     if (Program.puncle == false && Program.paunt == false && Program.phfuncle == false && Program.phfaunt == false && Program.phmuncle == false)
                     {
-                        return phmuncleandphmauntexists;
+                        return remainder;
                     }
                     else if (Program.puncle == false && Program.paunt == false && Program.phfuncle == false && Program.phfaunt == false && Program.phmuncle == true)
                     {
                         // Example: remainder 300, PMUAParts 3, phmauntnum 1 gives 100.
-                        return phmuncleandphmauntexists / Program.PMUAParts * Program.phmauntnum;
+                        return remainder / Program.PMUAParts * Program.phmauntnum;
                     }
                     else if ((Program.puncle || Program.paunt || Program.phfuncle || Program.phfaunt) == true)
                     {
@@ -1069,11 +1069,11 @@ namespace Irth
                             // still counts, because PMUAParts is 1 in that case.
                             if ((Program.PMUAParts == 1) || ((Program.phmunclenum == 1) && (Program.phmauntnum == 0)))
                             {
-                                return phmuncleandphmauntexists / 6;
+                                return remainder / 6;
                             }
                             else
                             {
-                                return phmuncleandphmauntexists / 3;
+                                return remainder / 3;
                             }
                         }
                         else if (Program.phmuncle == true)
@@ -1081,11 +1081,11 @@ namespace Irth
                             if ((Program.PMUAParts == 1) || ((Program.phmunclenum == 1) && (Program.phmauntnum == 0)))
                             {
                                 // Example: 300 / 6 = 50, then 50 / 3 * 1 ≈ 16.67.
-                                return phmuncleandphmauntexists / 6 / Program.PMUAParts * Program.phmauntnum;
+                                return remainder / 6 / Program.PMUAParts * Program.phmauntnum;
                             }
                             else
                             {
-                                return phmuncleandphmauntexists / 3 / Program.PMUAParts * Program.phmauntnum;
+                                return remainder / 3 / Program.PMUAParts * Program.phmauntnum;
                             }
                         }
                     }
@@ -1724,32 +1724,32 @@ namespace Irth
         public decimal FPUnclegets(decimal amt)
         {
             // Example: fullamount 900 and amt 600 give 300.
-            decimal fpuncleandfauntexists = amt - (Program.fullamount / 3);
+            decimal remainder = amt - (Program.fullamount / 3);
             if (Program.mpmuncles || Program.mpmaunts)
             {
                 if (Program.wife || Program.husband)
                 {
                     if (Program.fpaunts == false && Program.fmuncles == false && Program.fmaunts == false)
                     {
-                        return fpuncleandfauntexists;
+                        return remainder;
                     }
                     else if (Program.fpaunts == true && Program.fmuncles == false && Program.fmaunts == false)
                     {
                         // Example: remainder 300, FPUAParts 3, fpunclesnum 2 gives 200.
-                        return fpuncleandfauntexists / Program.FPUAParts * Program.fpunclesnum;
+                        return remainder / Program.FPUAParts * Program.fpunclesnum;
                     }
                     else if (Program.fmuncles || Program.fmaunts)
                     {
                         if (Program.fpaunts == false)
                         {
                             // Example: remainder 300 gives 200.
-                            return fpuncleandfauntexists * 2 / 3;
+                            return remainder * 2 / 3;
                         }
                         else if ((Program.fpaunts) == true)
                         {
                             // Example: remainder 300 gives 200, then with FPUAParts 3 and
                             // fpunclesnum 2, about 133.33.
-                            return fpuncleandfauntexists * 2 / 3 / Program.FPUAParts * Program.fpunclesnum;
+                            return remainder * 2 / 3 / Program.FPUAParts * Program.fpunclesnum;
                         }
                     }
                 }
@@ -1808,29 +1808,29 @@ namespace Irth
         public decimal FPAuntgets(decimal amt)
         {
             // Example: fullamount 900 and amt 600 give 300.
-            decimal fpuncleandfauntexists = amt - (Program.fullamount / 3);
+            decimal remainder = amt - (Program.fullamount / 3);
             if (Program.mpmuncles || Program.mpmaunts)
             {
                 if (Program.wife || Program.husband)
                 {
                     if (Program.fpuncles == false && Program.fmuncles == false && Program.fmaunts == false)
                     {
-                        return fpuncleandfauntexists;
+                        return remainder;
                     }
                     else if (Program.fpuncles == true && Program.fmuncles == false && Program.fmaunts == false)
                     {
                         // Example: remainder 300, FPUAParts 3, fpauntsnum 1 gives 100.
-                        return fpuncleandfauntexists / Program.FPUAParts * Program.fpauntsnum;
+                        return remainder / Program.FPUAParts * Program.fpauntsnum;
                     }
                     else if (Program.fmuncles || Program.fmaunts)
                     {
                         if (Program.fpuncles == false)
                         {
-                            return fpuncleandfauntexists * 2 / 3;
+                            return remainder * 2 / 3;
                         }
                         else if ((Program.fpuncles) == true)
                         {
-                            return fpuncleandfauntexists * 2 / 3 / Program.FPUAParts * Program.fpauntsnum;
+                            return remainder * 2 / 3 / Program.FPUAParts * Program.fpauntsnum;
                         }
                     }
                 }
@@ -1888,25 +1888,25 @@ namespace Irth
         public decimal FMUnclegets(decimal amt)
         {
             // Example: fullamount 900 and amt 600 give 300.
-            decimal fmuncleandfmunexists = amt - (Program.fullamount / 3);
+            decimal remainder = amt - (Program.fullamount / 3);
             if (Program.mpmuncles || Program.mpmaunts)
             {
                 if (Program.wife || Program.husband)
                 {
                     if (Program.fmaunts == false && Program.fpuncles == false && Program.fpaunts == false)
                     {
-                        return fmuncleandfmunexists;
+                        return remainder;
                     }
                     else if (Program.fmaunts == true && Program.fpuncles == false && Program.fpaunts == false)
                     {
                         // Example: remainder 300, FMUAParts 2, fmunclesnum 1 gives 150.
-                        return fmuncleandfmunexists / Program.FMUAParts * Program.fmunclesnum;
+                        return remainder / Program.FMUAParts * Program.fmunclesnum;
                     }
                     else if (Program.fpuncles || Program.fpaunts)
                     {
                         // Example: remainder 300 gives 100, then with FMUAParts 2 and fmunclesnum
                         // 1, 50.
-                        return fmuncleandfmunexists / 3 / Program.FMUAParts * Program.fmunclesnum;
+                        return remainder / 3 / Program.FMUAParts * Program.fmunclesnum;
                     }
                 }
                 if (Program.fmaunts == false && Program.fpuncles == false && Program.fpaunts == false)
@@ -1949,23 +1949,23 @@ namespace Irth
         /// </summary>
         public decimal FMAuntgets(decimal amt)
         {
-            decimal fmuncleandfmunexists = amt - (Program.fullamount / 3);
+            decimal remainder = amt - (Program.fullamount / 3);
             if (Program.mpmuncles || Program.mpmaunts)
             {
                 if (Program.wife || Program.husband)
                 {
                     if (Program.fmuncles == false && Program.fpuncles == false && Program.fpaunts == false)
                     {
-                        return fmuncleandfmunexists;
+                        return remainder;
                     }
                     else if (Program.fmuncles == true && Program.fpuncles == false && Program.fpaunts == false)
                     {
                         // Example: remainder 300, FMUAParts 2, fmauntsnum 1 gives 150.
-                        return fmuncleandfmunexists / Program.FMUAParts * Program.fmauntsnum;
+                        return remainder / Program.FMUAParts * Program.fmauntsnum;
                     }
                     else if (Program.fpuncles || Program.fpaunts)
                     {
-                        return fmuncleandfmunexists / 3 / Program.FMUAParts * Program.fmauntsnum;
+                        return remainder / 3 / Program.FMUAParts * Program.fmauntsnum;
                     }
                 }
                 if (Program.fmuncles == false && Program.fpuncles == false && Program.fpaunts == false)
