@@ -330,7 +330,6 @@ namespace Irth
         /// </summary>
         public decimal MUnclegets(decimal amt)
         {
-            decimal muncleandauntexists;
             // Any p-side relative forces the one-third limit. Otherwise the m side may take
             // everything.
             if (Program.puncle || Program.paunt || Program.phfuncle || Program.phfaunt || Program.phmuncle || Program.phmaunt)
@@ -340,15 +339,13 @@ namespace Irth
                     if (Program.maunt == false && Program.mhmuncle == false && Program.mhmaunt == false && Program.mhfuncle == false && Program.mhfaunt == false)
                     {
                         // Example: fullamount 900 gives 300, whatever amt is.
-                        muncleandauntexists = Program.fullamount / 3;
-                        return muncleandauntexists;
+                        return Program.fullamount / 3;
                     }
                     else if (Program.maunt == true && Program.mhmuncle == false && Program.mhmaunt == false && Program.mhfuncle == false && Program.mhfaunt == false)
                     {
                         // Example: fullamount 900, MUAParts 3, munclenum 2 gives 900 / 3 * 2 / 3 =
                         // 200.
-                        muncleandauntexists = Program.fullamount / Program.MUAParts * Program.munclenum / 3;
-                        return muncleandauntexists;
+                        return Program.fullamount / Program.MUAParts * Program.munclenum / 3;
                     }
                     else if (Program.maunt == false)
                     {
@@ -361,14 +358,12 @@ namespace Irth
                                 // The division and multiplication by munclenum cancel only up to
                                 // decimal rounding. Example: fullamount 900 gives 750, then 250.
                                 // munclenum must be non-zero.
-                                muncleandauntexists = Program.fullamount * 5 / 6 / Program.munclenum * Program.munclenum / 3;
-                                return muncleandauntexists;
+                                return Program.fullamount * 5 / 6 / Program.munclenum * Program.munclenum / 3;
                             }
                             else
                             {
                                 // Example: fullamount 900 gives 600, then 200.
-                                muncleandauntexists = Program.fullamount * 2 / 3 / Program.munclenum * Program.munclenum / 3;
-                                return muncleandauntexists;
+                                return Program.fullamount * 2 / 3 / Program.munclenum * Program.munclenum / 3;
                             }
                         }
                     }
@@ -380,13 +375,11 @@ namespace Irth
                             {
                                 // Example: fullamount 900, MUAParts 3, munclenum 2 gives 750, then
                                 // 500, then about 166.67.
-                                muncleandauntexists = Program.fullamount * 5 / 6 / Program.MUAParts * Program.munclenum / 3;
-                                return muncleandauntexists;
+                                return Program.fullamount * 5 / 6 / Program.MUAParts * Program.munclenum / 3;
                             }
                             else
                             {
-                                muncleandauntexists = Program.fullamount * 2 / 3 / Program.MUAParts * Program.munclenum / 3;
-                                return muncleandauntexists;
+                                return Program.fullamount * 2 / 3 / Program.MUAParts * Program.munclenum / 3;
                             }
                         }
                     }
@@ -488,7 +481,6 @@ namespace Irth
         /// </summary>
         public decimal MAuntgets(decimal amt)
         {
-            decimal muncleandauntexists;
             if (Program.puncle || Program.paunt || Program.phfuncle || Program.phfaunt || Program.phmuncle || Program.phmaunt)
             {
                 if (Program.wife || Program.husband)
@@ -496,14 +488,12 @@ namespace Irth
                     if (Program.muncle == false && Program.mhmuncle == false && Program.mhmaunt == false && Program.mhfuncle == false && Program.mhfaunt == false)
                     {
                         // Example: fullamount 900 gives 300, whatever amt is.
-                        muncleandauntexists = Program.fullamount / 3;
-                        return muncleandauntexists;
+                        return Program.fullamount / 3;
                     }
                     else if (Program.muncle == true && Program.mhmuncle == false && Program.mhmaunt == false && Program.mhfuncle == false && Program.mhfaunt == false)
                     {
                         // Example: fullamount 900, MUAParts 3, mauntnum 1 gives 100.
-                        muncleandauntexists = Program.fullamount / Program.MUAParts * Program.mauntnum / 3;
-                        return muncleandauntexists;
+                        return Program.fullamount / Program.MUAParts * Program.mauntnum / 3;
                     }
                     else if (Program.muncle == false)
                     {
@@ -513,13 +503,11 @@ namespace Irth
                             {
                                 // The division and multiplication by mauntnum cancel. mauntnum
                                 // must be non-zero. Example: fullamount 900 gives 250.
-                                muncleandauntexists = Program.fullamount * 5 / 6 / Program.mauntnum * Program.mauntnum / 3;
-                                return muncleandauntexists;
+                                return Program.fullamount * 5 / 6 / Program.mauntnum * Program.mauntnum / 3;
                             }
                             else
                             {
-                                muncleandauntexists = Program.fullamount * 2 / 3 / Program.mauntnum * Program.mauntnum / 3;
-                                return muncleandauntexists;
+                                return Program.fullamount * 2 / 3 / Program.mauntnum * Program.mauntnum / 3;
                             }
                         }
                     }
@@ -529,13 +517,11 @@ namespace Irth
                         {
                             if (Program.MMUA1Parts == 1)
                             {
-                                muncleandauntexists = Program.fullamount * 5 / 6 / Program.MUAParts * Program.mauntnum / 3;
-                                return muncleandauntexists;
+                                return Program.fullamount * 5 / 6 / Program.MUAParts * Program.mauntnum / 3;
                             }
                             else
                             {
-                                muncleandauntexists = Program.fullamount * 2 / 3 / Program.MUAParts * Program.mauntnum / 3;
-                                return muncleandauntexists;
+                                return Program.fullamount * 2 / 3 / Program.MUAParts * Program.mauntnum / 3;
                             }
                         }
                     }
@@ -1171,7 +1157,6 @@ namespace Irth
         /// </summary>
         public decimal MHFUnclegets(decimal amt)
         {
-            decimal mhfuncleandmhfuntexists;
             if (Program.puncle || Program.paunt || Program.phfuncle || Program.phfaunt || Program.phmuncle || Program.phmaunt)
             {
                 if (Program.wife || Program.husband)
@@ -1179,14 +1164,12 @@ namespace Irth
                     if (Program.muncle == false && Program.maunt == false && Program.mhmuncle == false && Program.mhmaunt == false && Program.mhfaunt == false)
                     {
                         // Example: fullamount 900 gives 300.
-                        mhfuncleandmhfuntexists = Program.fullamount / 3;
-                        return mhfuncleandmhfuntexists;
+                        return Program.fullamount / 3;
                     }
                     else if (Program.muncle == false && Program.maunt == false && Program.mhmuncle == false && Program.mhmaunt == false && Program.mhfaunt == true)
                     {
                         // Example: fullamount 900, MFUAParts 2, mhfunclenum 1 gives 150.
-                        mhfuncleandmhfuntexists = Program.fullamount / Program.MFUAParts * Program.mhfunclenum / 3;
-                        return mhfuncleandmhfuntexists;
+                        return Program.fullamount / Program.MFUAParts * Program.mhfunclenum / 3;
                     }
                     else if (Program.muncle == false && Program.maunt == false)
                     {
@@ -1201,13 +1184,11 @@ namespace Irth
                                     // The division and multiplication by mhfunclenum cancel.
                                     // mhfunclenum must be non-zero. Example: fullamount 900 gives
                                     // 250.
-                                    mhfuncleandmhfuntexists = Program.fullamount * 5 / 6 / Program.mhfunclenum * Program.mhfunclenum / 3;
-                                    return mhfuncleandmhfuntexists;
+                                    return Program.fullamount * 5 / 6 / Program.mhfunclenum * Program.mhfunclenum / 3;
                                 }
                                 else
                                 {
-                                    mhfuncleandmhfuntexists = Program.fullamount * 2 / 3 / Program.mhfunclenum * Program.mhfunclenum / 3;
-                                    return mhfuncleandmhfuntexists;
+                                    return Program.fullamount * 2 / 3 / Program.mhfunclenum * Program.mhfunclenum / 3;
                                 }
                             }
                             else if (Program.mhfaunt == true)
@@ -1216,13 +1197,11 @@ namespace Irth
                                 {
                                     // Example: fullamount 900, MFUAParts 2, mhfunclenum 1 gives
                                     // 750, then 375, then 125.
-                                    mhfuncleandmhfuntexists = Program.fullamount * 5 / 6 / Program.MFUAParts * Program.mhfunclenum / 3;
-                                    return mhfuncleandmhfuntexists;
+                                    return Program.fullamount * 5 / 6 / Program.MFUAParts * Program.mhfunclenum / 3;
                                 }
                                 else
                                 {
-                                    mhfuncleandmhfuntexists = Program.fullamount * 2 / 3 / Program.MFUAParts * Program.mhfunclenum / 3;
-                                    return mhfuncleandmhfuntexists;
+                                    return Program.fullamount * 2 / 3 / Program.MFUAParts * Program.mhfunclenum / 3;
                                 }
                             }
                         }
@@ -1317,7 +1296,6 @@ namespace Irth
         /// </summary>
         public decimal MHFAuntgets(decimal amt)
         {
-            decimal mhfuncleandmhfuntexists;
             if (Program.puncle || Program.paunt || Program.phfuncle || Program.phfaunt || Program.phmuncle || Program.phmaunt)
             {
                 if (Program.wife || Program.husband)
@@ -1325,14 +1303,12 @@ namespace Irth
                     if (Program.muncle == false && Program.maunt == false && Program.mhmuncle == false && Program.mhmaunt == false && Program.mhfuncle == false)
                     {
                         // Example: fullamount 900 gives 300.
-                        mhfuncleandmhfuntexists = Program.fullamount / 3;
-                        return mhfuncleandmhfuntexists;
+                        return Program.fullamount / 3;
                     }
                     else if (Program.muncle == false && Program.maunt == false && Program.mhmuncle == false && Program.mhmaunt == false && Program.mhfuncle == true)
                     {
                         // Example: fullamount 900, MFUAParts 2, mhfauntnum 1 gives 150.
-                        mhfuncleandmhfuntexists = Program.fullamount / Program.MFUAParts * Program.mhfauntnum / 3;
-                        return mhfuncleandmhfuntexists;
+                        return Program.fullamount / Program.MFUAParts * Program.mhfauntnum / 3;
                     }
                     else if (Program.muncle == false && Program.maunt == false)
                     {
@@ -1344,26 +1320,22 @@ namespace Irth
                                 {
                                     // mhfauntnum must be non-zero. Example: fullamount 900 gives
                                     // 250.
-                                    mhfuncleandmhfuntexists = Program.fullamount * 5 / 6 / Program.mhfauntnum * Program.mhfauntnum / 3;
-                                    return mhfuncleandmhfuntexists;
+                                    return Program.fullamount * 5 / 6 / Program.mhfauntnum * Program.mhfauntnum / 3;
                                 }
                                 else
                                 {
-                                    mhfuncleandmhfuntexists = Program.fullamount * 2 / 3 / Program.mhfauntnum * Program.mhfauntnum / 3;
-                                    return mhfuncleandmhfuntexists;
+                                    return Program.fullamount * 2 / 3 / Program.mhfauntnum * Program.mhfauntnum / 3;
                                 }
                             }
                             else if (Program.mhfuncle == true)
                             {
                                 if (Program.MMUA1Parts == 1)
                                 {
-                                    mhfuncleandmhfuntexists = Program.fullamount * 5 / 6 / Program.MFUAParts * Program.mhfauntnum / 3;
-                                    return mhfuncleandmhfuntexists;
+                                    return Program.fullamount * 5 / 6 / Program.MFUAParts * Program.mhfauntnum / 3;
                                 }
                                 else
                                 {
-                                    mhfuncleandmhfuntexists = Program.fullamount * 2 / 3 / Program.MFUAParts * Program.mhfauntnum / 3;
-                                    return mhfuncleandmhfuntexists;
+                                    return Program.fullamount * 2 / 3 / Program.MFUAParts * Program.mhfauntnum / 3;
                                 }
                             }
                         }
@@ -1456,7 +1428,6 @@ namespace Irth
         /// </summary>
         public decimal MHMUnclegets(decimal amt)
         {
-            decimal mhmuncleandmhmunexists;
             if (Program.puncle || Program.paunt || Program.phfuncle || Program.phfaunt || Program.phmuncle || Program.phmaunt)
             {
                 if (Program.wife || Program.husband)
@@ -1464,14 +1435,12 @@ namespace Irth
                     if (Program.muncle == false && Program.maunt == false && Program.mhfuncle == false && Program.mhmaunt == false && Program.mhfaunt == false)
                     {
                         // Example: fullamount 900 gives 300.
-                        mhmuncleandmhmunexists = Program.fullamount / 3;
-                        return mhmuncleandmhmunexists;
+                        return Program.fullamount / 3;
                     }
                     else if (Program.muncle == false && Program.maunt == false && Program.mhfuncle == false && Program.mhmaunt == true && Program.mhfaunt == false)
                     {
                         // Example: fullamount 900, MMUAParts 2, mhmunclenum 1 gives 150.
-                        mhmuncleandmhmunexists = Program.fullamount / Program.MMUAParts * Program.mhmunclenum / 3;
-                        return mhmuncleandmhmunexists;
+                        return Program.fullamount / Program.MMUAParts * Program.mhmunclenum / 3;
                     }
                     else if ((Program.muncle || Program.maunt || Program.mhfuncle || Program.mhfaunt) == true)
                     {
@@ -1482,30 +1451,26 @@ namespace Irth
                             if (Program.MMUA1Parts == 1)
                             {
                                 // Example: fullamount 900 gives 150, then 50.
-                                mhmuncleandmhmunexists = Program.fullamount / 6 / 3;
-                                return mhmuncleandmhmunexists;
+                                return Program.fullamount / 6 / 3;
                             }
                             else
                             {
                                 // mhmunclenum must be non-zero. Example: fullamount 900 gives 300,
                                 // then 100.
-                                mhmuncleandmhmunexists = Program.fullamount / 3 / Program.mhmunclenum * Program.mhmunclenum / 3;
-                                return mhmuncleandmhmunexists;
+                                return Program.fullamount / 3 / Program.mhmunclenum * Program.mhmunclenum / 3;
                             }
                         }
                         else if (Program.mhmaunt == true)
                         {
                             if (Program.MMUA1Parts == 1)
                             {
-                                mhmuncleandmhmunexists = Program.fullamount / 6 / 3;
-                                return mhmuncleandmhmunexists;
+                                return Program.fullamount / 6 / 3;
                             }
                             else
                             {
                                 // Example: fullamount 900, MMUAParts 2, mhmunclenum 1 gives 300,
                                 // then 150, then 50.
-                                mhmuncleandmhmunexists = Program.fullamount / 3 / Program.MMUAParts * Program.mhmunclenum / 3;
-                                return mhmuncleandmhmunexists;
+                                return Program.fullamount / 3 / Program.MMUAParts * Program.mhmunclenum / 3;
                             }
                         }
                     }
@@ -1592,7 +1557,6 @@ namespace Irth
         /// </summary>
         public decimal MHMAuntgets(decimal amt)
         {
-            decimal mhmuncleandmhmunexists;
             if (Program.puncle || Program.paunt || Program.phfuncle || Program.phfaunt || Program.phmuncle || Program.phmaunt)
             {
                 if (Program.wife || Program.husband)
@@ -1600,14 +1564,12 @@ namespace Irth
                     if (Program.muncle == false && Program.maunt == false && Program.mhmuncle == false && Program.mhfuncle == false && Program.mhfaunt == false)
                     {
                         // Example: fullamount 900 gives 300.
-                        mhmuncleandmhmunexists = Program.fullamount / 3;
-                        return mhmuncleandmhmunexists;
+                        return Program.fullamount / 3;
                     }
                     else if (Program.muncle == false && Program.maunt == false && Program.mhmuncle == true && Program.mhfuncle == false && Program.mhfaunt == false)
                     {
                         // Example: fullamount 900, MMUAParts 2, mhmauntnum 1 gives 150.
-                        mhmuncleandmhmunexists = Program.fullamount / Program.MMUAParts * Program.mhmauntnum / 3;
-                        return mhmuncleandmhmunexists;
+                        return Program.fullamount / Program.MMUAParts * Program.mhmauntnum / 3;
                     }
                     else if ((Program.muncle || Program.maunt || Program.mhfuncle || Program.mhfaunt) == true)
                     {
@@ -1616,27 +1578,23 @@ namespace Irth
                             if (Program.MMUA1Parts == 1)
                             {
                                 // Example: fullamount 900 gives 50.
-                                mhmuncleandmhmunexists = Program.fullamount / 6 / 3;
-                                return mhmuncleandmhmunexists;
+                                return Program.fullamount / 6 / 3;
                             }
                             else
                             {
                                 // mhmauntnum must be non-zero. Example: fullamount 900 gives 100.
-                                mhmuncleandmhmunexists = Program.fullamount / 3 / Program.mhmauntnum * Program.mhmauntnum / 3;
-                                return mhmuncleandmhmunexists;
+                                return Program.fullamount / 3 / Program.mhmauntnum * Program.mhmauntnum / 3;
                             }
                         }
                         else if (Program.mhmuncle == true)
                         {
                             if (Program.MMUA1Parts == 1)
                             {
-                                mhmuncleandmhmunexists = Program.fullamount / 6 / 3;
-                                return mhmuncleandmhmunexists;
+                                return Program.fullamount / 6 / 3;
                             }
                             else
                             {
-                                mhmuncleandmhmunexists = Program.fullamount / 3 / Program.MMUAParts * Program.mhmauntnum / 3;
-                                return mhmuncleandmhmunexists;
+                                return Program.fullamount / 3 / Program.MMUAParts * Program.mhmauntnum / 3;
                             }
                         }
                     }
@@ -2009,7 +1967,6 @@ namespace Irth
         /// </summary>
         public decimal MPMUnclegets(decimal amt)
         {
-            decimal mpmunclesandmpmauntsexists;
             if (Program.fmuncles || Program.fmaunts || Program.fpuncles || Program.fpaunts)
             {
                 if (Program.wife || Program.husband)
@@ -2017,14 +1974,12 @@ namespace Irth
                     if (Program.mpmaunts == false)
                     {
                         // Example: fullamount 900 gives 300.
-                        mpmunclesandmpmauntsexists = Program.fullamount / 3;
-                        return mpmunclesandmpmauntsexists;
+                        return Program.fullamount / 3;
                     }
                     else if (Program.mpmaunts == true)
                     {
                         // Example: fullamount 900, MPMParts 3, mpmunclesnum 2 gives 200.
-                        mpmunclesandmpmauntsexists = Program.fullamount / Program.MPMParts * Program.mpmunclesnum / 3;
-                        return mpmunclesandmpmauntsexists;
+                        return Program.fullamount / Program.MPMParts * Program.mpmunclesnum / 3;
                     }
                 }
                 if (Program.mpmaunts == false)
@@ -2057,21 +2012,18 @@ namespace Irth
         /// </summary>
         public decimal MPMAuntgets(decimal amt)
         {
-            decimal mpmunclesandmpmauntsexists;
             if (Program.fmuncles || Program.fmaunts || Program.fpuncles || Program.fpaunts)
             {
                 if (Program.wife || Program.husband)
                 {
                     if (Program.mpmuncles == false)
                     {
-                        mpmunclesandmpmauntsexists = Program.fullamount / 3;
-                        return mpmunclesandmpmauntsexists;
+                        return Program.fullamount / 3;
                     }
                     else if (Program.mpmuncles == true)
                     {
                         // Example: fullamount 900, MPMParts 3, mpmauntsnum 1 gives 100.
-                        mpmunclesandmpmauntsexists = Program.fullamount / Program.MPMParts * Program.mpmauntsnum / 3;
-                        return mpmunclesandmpmauntsexists;
+                        return Program.fullamount / Program.MPMParts * Program.mpmauntsnum / 3;
                     }
                 }
                 if (Program.mpmuncles == false)
